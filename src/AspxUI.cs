@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using LpSdk;
-using LpSdk.Engine;
 
 namespace LpActionUI
 {

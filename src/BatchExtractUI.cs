@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LpAction;
-using LpSdk.Engine;
 using LpSdk.Struct;
 using System.ComponentModel;
-using Common.Utils;
 
 namespace LpActionUI
 {

@@ -1,5 +1,6 @@
 using LpSdk;
 using LpSdk.Enum;
+using LpSdk.Struct;
 using System;
 using System.Windows.Forms;
 using LpAction;
@@ -33,7 +34,12 @@ namespace LpActionUI
             {
                 EmptyVarAction action = value as EmptyVarAction;
 
-                // Only the checkbox is restored from the action; both lists are left unchanged.
+                // lbNew gets the kept names and lbOld the host's other variables.
+                foreach (string name in action.VarNameList)
+                    this.lbNew.Items.Add(name);
+                foreach (VariableInfo variable in this.VariableList)
+                    if (!action.VarNameList.Contains(variable.VariableName))
+                        this.lbOld.Items.Add(variable.VariableName);
                 this.cbClearWithoutVar.Checked = action.ClearWithoutVar;
                 this.setBtnEnable();
             }

@@ -7,8 +7,6 @@ using System.Linq;
 using System.Text;
 using Lv.Http;
 using Lv.UI;
-using Lv.Utils;
-using Lv.Utils.IO;
 using LpSdk;
 using System.Windows.Forms;
 using LpAction;

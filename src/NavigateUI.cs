@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using LpSdk;
 using LpAction;
 using System.Net;
-using LpSdk.Com;
 using LpSdk.Enum;
-using LpCore.Enum;
 using Cylatra.UI;
 
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using LpSdk;
-using LpSdk.Com;
 using LpSdk.Enum;
-using Cylatra.Tool;
 
 
 

@@ -1,0 +1,14 @@
+using LpSdk;
+
+namespace LpAction
+{
+    /// <summary>
+    /// Runs a script in the page, after loading a script file from JsUrl when InjectionUrl is set.
+    /// </summary>
+    public class ExecuteJsAction : ILpAction
+    {
+        public bool InjectionUrl { get; set; }
+        public string JsUrl { get; set; }
+        public string ScriptStr { get; set; }
+    }
+}
