@@ -163,8 +163,24 @@ namespace LpActionUI
 
         private void btnBuilderExecute_Click(object sender, EventArgs e)
         {
-   
+            btnBuilderExecute.Enabled = false;
+            string result;
+            try
+            {
+                // The body goes for POST only, with the include tags turned into the files' bytes.
+                Encoding encoding = Encoding.GetEncoding(cbEncoding.Text);
+                byte[] body = cbxBuilderMethod.Text.ToUpper() == "POST"
+                    ? GetComposedUpload(hlBuilderRequestBody.Text, encoding)
+                    : null;
+                result = _hp.Request(cbxBuilderMethod.Text, hlBuilderURL.Text, hlBuilderRequestHeaders.Text, body,
+                    Convert.ToInt32(nudTimeOut.Value) * 1000, cbAutoRedrict.Checked, cbIsHeadInfo.Checked, encoding);
+            }
+            catch (Exception ex)
+            {
+                result = ex.Message;
+            }
             btnBuilderExecute.Enabled = true;
+            MessageBox.Show(result);
         }
 
         public string GetCookie(string domain)
@@ -603,6 +619,9 @@ namespace LpActionUI
             this.hlBuilderURL.TabIndex = 182;
             this.hlBuilderURL.Text = "";
             this.hlBuilderURL.TransferedStrs = "";
+            this.hlBuilderURL.TextChanged += new System.EventHandler(this.cbxBuilderURL_TextChanged);
+            this.hlBuilderURL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbxBuilderURL_KeyDown);
+            this.hlBuilderURL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cbxBuilderURL_KeyPress);
             // 
             // hlBuilderRequestBody
             // 

@@ -77,9 +77,15 @@ namespace LpActionUI
         {
             get
             {
-                // The getter hands back the base action unchanged; values typed into the controls
-                // are not copied onto it here.
+                // The getter copies the controls onto the base action and hands it back.
                 HttpFileDownAction action = (LpAction.HttpFileDownAction)base.LpAction;
+                action.FileUrlVarName = this.selectVar1.VarName;
+                action.FileUrlMust = this.hlFileUrlMust.Text;
+                action.FileSaveFormat = this.hlFileSaveFormat.Text;
+                action.BaseDir = this.hlBaseDir.Text;
+                action.OutTime = Convert.ToInt32(this.nupOutTime.Value);
+                action.AuthUser = this.hlAuthUser.Text;
+                action.AuthPw = this.hlAuthPw.Text;
 
                 return action;
             }
@@ -93,6 +99,12 @@ namespace LpActionUI
                 // designer range of 1 to 11520 minutes, so the action's timeout must stay within
                 // it.
                 this.nupOutTime.Value = action.OutTime;
+                this.selectVar1.VarName = action.FileUrlVarName;
+                Cylatra.UI.Text.ReplaceSelected(this.hlFileUrlMust, action.FileUrlMust);
+                Cylatra.UI.Text.ReplaceSelected(this.hlFileSaveFormat, action.FileSaveFormat);
+                Cylatra.UI.Text.ReplaceSelected(this.hlBaseDir, action.BaseDir);
+                Cylatra.UI.Text.ReplaceSelected(this.hlAuthUser, action.AuthUser);
+                Cylatra.UI.Text.ReplaceSelected(this.hlAuthPw, action.AuthPw);
             }
         }
 
@@ -102,6 +114,17 @@ namespace LpActionUI
 
         public override void btnSaveAction_Click(object sender, EventArgs e)
         {
+            if (this.selectVar1.VarName.IsNullOrEmpty())
+            {
+                ExMessageBox.ShowError("下载地址变量不能为空");
+                return;
+            }
+            if (this.hlBaseDir.Text.Trim().IsNullOrEmpty())
+            {
+                ExMessageBox.ShowError("文件保存文件夹不能为空");
+                return;
+            }
+            this.SaveAction(this.tbStepName.Text.Trim(), this.LpAction);
         }
 
         #endregion
@@ -135,6 +158,7 @@ namespace LpActionUI
         #region 右键菜单
         private void mi_Click_Dir(object sender, EventArgs e)
         {
+            hlFileSaveFormat = Cylatra.UI.Text.ReplaceSelected(hlFileSaveFormat, (string)((MenuItem)sender).Tag);
         }
         #endregion
 
@@ -431,6 +455,7 @@ namespace LpActionUI
             this.hlFileSaveFormat.Text = "";
             this.hlFileSaveFormat.TransferedStrs = "d%|%M%|%y%|%g%|%h%|%H%|%s%|%m%|%f%|%t%|%z%|%F%|%K";
             this.hlFileSaveFormat.WordWrap = false;
+            this.hlFileSaveFormat.ContextMenu = this.cmFileSaveName;
             // 
             // label35
             // 

@@ -36,9 +36,13 @@ namespace LpActionUI
             { typeof(EmptyVarUI), typeof(EmptyVarAction) },
             { typeof(ExecuteJsUI), typeof(ExecuteJsAction) },
             { typeof(ExecuteProgramUI), typeof(ExecuteProgramAction) },
+            { typeof(HttpCaptchaUI), typeof(HttpRequestAction) },
+            { typeof(HttpFileDownUI), typeof(HttpFileDownAction) },
+            { typeof(HttpRequestUI), typeof(HttpRequestAction) },
             { typeof(NavigateUI), typeof(NavigateAction) },
             { typeof(PageInfoUI), typeof(PageInfoAction) },
             { typeof(ToListUI), typeof(ToListAction) },
+            { typeof(TrimListUI), typeof(TrimListAction) },
             { typeof(XmlUI), typeof(XmlAction) },
         };
 
@@ -46,6 +50,7 @@ namespace LpActionUI
         private readonly ListBox lbPanels = new ListBox();
         private readonly ListBox lbSteps = new ListBox();
         private readonly Panel plEditor = new Panel();
+        private readonly List<Type> _stepPanels = new List<Type>();
         private int _editedStep = -1;
         private bool _keeping;
 
@@ -93,10 +98,8 @@ namespace LpActionUI
         /// <summary>Opens a kept step again in a new panel of its kind.</summary>
         public void OpenStep(int index)
         {
-            KeyValuePair<string, ILpAction> step = Steps[index];
-            Type panel = Panels.First(p => p.Value == step.Value.GetType()).Key;
             _editedStep = index;
-            Show((ILpActionUI)Activator.CreateInstance(panel), step.Key, step.Value);
+            Show((ILpActionUI)Activator.CreateInstance(_stepPanels[index]), Steps[index].Key, Steps[index].Value);
         }
 
         private void Show(ILpActionUI panel, string stepName, ILpAction action)
@@ -128,6 +131,7 @@ namespace LpActionUI
             else
             {
                 Steps.Add(step);
+                _stepPanels.Add(Editor.GetType());
                 _editedStep = lbSteps.Items.Add(text);
             }
             _keeping = false;

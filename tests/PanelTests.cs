@@ -287,7 +287,7 @@ namespace LpActionUI.Tests
                 Ui.Call(ui.Panel, "llbAdd_LinkClicked", null, null);
                 ui.Get<SelectVar>("svSaveVarName").VarName = "名称";
                 ui.Get<TextBox>("tbXmlPath").Text = "/b";
-                Assert.Equal(1, Ui.Dismiss(() => Ui.Call(ui.Panel, "btnSaveJsVar_Click", null, EventArgs.Empty)));
+                Assert.Single(Ui.Dismiss(() => Ui.Call(ui.Panel, "btnSaveJsVar_Click", null, EventArgs.Empty)));
                 ui.Save();
                 saved = ui.Single<XmlAction>();
                 Assert.Equal("标题", saved.SourceVarName);

@@ -39,7 +39,7 @@ namespace LpActionUI.Tests
         public TC Get<TC>(string name) => Ui.Field<TC>(Panel, name);
 
         /// <summary>Clicks save; returns how many message boxes it showed (each closed).</summary>
-        public int Save() => Ui.Dismiss(() => Panel.btnSaveAction_Click(null, EventArgs.Empty));
+        public int Save() => Ui.Dismiss(() => Panel.btnSaveAction_Click(null, EventArgs.Empty)).Count;
 
         /// <summary>The action saved, of its kind; fails unless exactly one save happened.</summary>
         public TA Single<TA>() => (TA)Assert.Single(Saved).Value;
@@ -72,11 +72,11 @@ namespace LpActionUI.Tests
         }
 
         /// <summary>
-        /// Runs the action while a timer closes every modal window it opens; returns their count.
+        /// Runs the action while a timer closes every modal window it opens; returns their texts.
         /// </summary>
-        public static int Dismiss(Action action)
+        public static List<string> Dismiss(Action action)
         {
-            int closed = 0;
+            var closed = new List<string>();
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -84,7 +84,8 @@ namespace LpActionUI.Tests
                     foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
                         if (form.Modal)
                         {
-                            closed++;
+                            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            closed.Add(text == null ? form.Text : (string)text.GetValue(form));
                             form.Close();
                         }
                 };

@@ -1,0 +1,215 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using LpAction;
+using LpSdk;
+using Xunit;
+
+namespace LpActionUI.Tests
+{
+    /// <summary>The HTTP request, captcha request, file download and list trim panels.</summary>
+    public class HttpTests
+    {
+        private static HttpRequestAction SaveRequest<T>() where T : ILpActionUI, new()
+        {
+            HttpRequestAction saved;
+            using (var ui = new Ui<T>(new HttpRequestAction()))
+            {
+                ui.Get<ComboBox>("cbxBuilderMethod").Text = "POST";
+                ui.Get<Lv.UI.HightLight>("hlBuilderURL").Text = "http://127.0.0.1/login";
+                ui.Get<ComboBox>("cbEncoding").SelectedItem = "GBK";
+                ui.Get<Lv.UI.HightLight>("hlBuilderRequestBody").Text = "user={-var.标题-}";
+                ui.Get<Lv.UI.HightLight>("hlVariableName").Text = "结果";
+                ui.Get<NumericUpDown>("nudTimeOut").Value = 9;
+                ui.Get<CheckBox>("cbIsHeadInfo").Checked = true;
+                Assert.Equal(0, ui.Save());
+                saved = ui.Single<HttpRequestAction>();
+                Assert.Equal("POST|http://127.0.0.1/login|GBK|user={-var.标题-}|结果",
+                    string.Join("|", saved.RequestType, saved.Address, saved.Encodings, saved.PostData, saved.SaveVariableName));
+                Assert.Equal(9, saved.TimeOut);
+                Assert.StartsWith("User-Agent:", saved.RequestHeaders);
+            }
+            using (var ui = new Ui<T>(saved))
+            {
+                Assert.Equal("GBK", ui.Get<ComboBox>("cbEncoding").Text);
+                Assert.Equal("user={-var.标题-}", ui.Get<Lv.UI.HightLight>("hlBuilderRequestBody").Text);
+                Assert.Equal("http://127.0.0.1/login", ui.Get<Lv.UI.HightLight>("hlBuilderURL").Text);
+                Assert.True(ui.Get<CheckBox>("cbIsHeadInfo").Checked);
+            }
+            return saved;
+        }
+
+        [Fact]
+        public void HttpRequestSavesAndReopens() => SaveRequest<HttpRequestUI>();
+
+        [Fact]
+        public void HttpCaptchaSavesAndReopens() => SaveRequest<HttpCaptchaUI>();
+
+        [Fact]
+        public void HttpRequestRefusesEmptyUrlAndUnknownEncoding()
+        {
+            using (var ui = new Ui<HttpRequestUI>(new HttpRequestAction()))
+            {
+                Assert.Equal(1, ui.Save());
+                ui.Get<Lv.UI.HightLight>("hlBuilderURL").Text = "http://127.0.0.1/";
+                ui.Get<ComboBox>("cbEncoding").Text = "UTF8X";
+                Assert.Equal(1, ui.Save());
+                Assert.Empty(ui.Saved);
+            }
+        }
+
+        [Fact]
+        public void UrlBoxTurnsRedForEmptyOrSpacedAddress()
+        {
+            using (var ui = new Ui<HttpCaptchaUI>(new HttpRequestAction()))
+            {
+                var url = ui.Get<Lv.UI.HightLight>("hlBuilderURL");
+                url.Text = "http://a b/";
+                Assert.Equal(System.Drawing.Color.Red, url.BackColor);
+                url.Text = "http://ab/";
+                Assert.NotEqual(System.Drawing.Color.Red, url.BackColor);
+                url.Text = "";
+                Assert.Equal(System.Drawing.Color.Red, url.BackColor);
+            }
+        }
+
+        /// <summary>Answers one request on 127.0.0.1 and hands back the request's method and body.</summary>
+        private static Task<Tuple<string, byte[]>> ServeOnce(HttpListener listener, byte[] answer)
+        {
+            return Task.Run(() =>
+            {
+                HttpListenerContext context = listener.GetContext();
+                var body = new MemoryStream();
+                context.Request.InputStream.CopyTo(body);
+                context.Response.AddHeader("X-Test", "yes");
+                context.Response.OutputStream.Write(answer, 0, answer.Length);
+                context.Response.Close();
+                return Tuple.Create(context.Request.HttpMethod, body.ToArray());
+            });
+        }
+
+        private static HttpListener Listen(out string url)
+        {
+            var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            url = "http://127.0.0.1:" + port + "/";
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            return listener;
+        }
+
+        [Fact]
+        public void TestSubmitPostsIncludedFileInChosenEncoding()
+        {
+            Encoding gbk = Encoding.GetEncoding("GBK");
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[] { 0, 1, 2, 255 });
+            using (var listener = Listen(out string url))
+            using (var ui = new Ui<HttpRequestUI>(new HttpRequestAction { RequestType = "POST", Address = url, Encodings = "GBK" }))
+            {
+                ui.Get<Lv.UI.HightLight>("hlBuilderRequestBody").Text = "名称=<@INCLUDE *" + file + "*@>尾";
+                var served = ServeOnce(listener, gbk.GetBytes("收到"));
+                var shown = Ui.Dismiss(() => Ui.Call(ui.Panel, "btnBuilderExecute_Click", null, EventArgs.Empty));
+                Assert.Equal("POST", served.Result.Item1);
+                Assert.Equal(gbk.GetBytes("名称=").Concat(new byte[] { 0, 1, 2, 255 }).Concat(gbk.GetBytes("尾")), served.Result.Item2);
+                Assert.StartsWith("HTTP/1.1 200", Assert.Single(shown));
+                Assert.EndsWith("收到", shown[0]);
+                Assert.True(ui.Get<Button>("btnBuilderExecute").Enabled);
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void TestSubmitGetShowsBodyAndHeadersWhenAsked()
+        {
+            using (var listener = Listen(out string url))
+            using (var ui = new Ui<HttpCaptchaUI>(new HttpRequestAction { Address = url }))
+            {
+                var served = ServeOnce(listener, Encoding.UTF8.GetBytes("ok"));
+                var shown = Ui.Dismiss(() => Ui.Call(ui.Panel, "btnBuilderExecute_Click", null, EventArgs.Empty));
+                Assert.Equal("GET", served.Result.Item1);
+                Assert.EndsWith("ok", Assert.Single(shown));
+                Assert.DoesNotContain("X-Test", shown[0]);
+
+                ui.Get<CheckBox>("cbIsHeadInfo").Checked = true;
+                served = ServeOnce(listener, Encoding.UTF8.GetBytes("ok"));
+                shown = Ui.Dismiss(() => Ui.Call(ui.Panel, "btnBuilderExecute_Click", null, EventArgs.Empty));
+                served.Wait();
+                Assert.Contains("X-Test: yes", Assert.Single(shown));
+            }
+        }
+
+        [Fact]
+        public void FileDownSavesReopensAndInsertsFormatFromMenu()
+        {
+            HttpFileDownAction saved;
+            using (var ui = new Ui<HttpFileDownUI>(new HttpFileDownAction()))
+            {
+                ui.Get<SelectVar>("selectVar1").VarName = "链接列表";
+                ui.Get<Cylatra.UI.HightLight>("hlFileUrlMust").Text = "http://(*).jpg";
+                var format = ui.Get<Cylatra.UI.HightLight>("hlFileSaveFormat");
+                Assert.Same(ui.Get<ContextMenu>("cmFileSaveName"), format.ContextMenu);
+                ui.Get<MenuItem>("miPreFileName").PerformClick();
+                ui.Get<MenuItem>("miRodomFormatyyyy").PerformClick();
+                ui.Get<Cylatra.UI.HightLight>("hlBaseDir").Text = "[软件运行目录]down";
+                ui.Get<NumericUpDown>("nupOutTime").Value = 5;
+                ui.Get<Cylatra.UI.HightLight>("hlAuthUser").Text = "u";
+                ui.Get<Cylatra.UI.HightLight>("hlAuthPw").Text = "p";
+                Assert.Equal(0, ui.Save());
+                saved = ui.Single<HttpFileDownAction>();
+                Assert.Equal("链接列表|http://(*).jpg|[原文件名]yyyy|[软件运行目录]down|u|p",
+                    string.Join("|", saved.FileUrlVarName, saved.FileUrlMust, saved.FileSaveFormat, saved.BaseDir, saved.AuthUser, saved.AuthPw));
+                Assert.Equal(5, saved.OutTime);
+            }
+            using (var ui = new Ui<HttpFileDownUI>(saved))
+            {
+                Assert.Equal("链接列表", ui.Get<SelectVar>("selectVar1").VarName);
+                Assert.Equal("[原文件名]yyyy", ui.Get<Cylatra.UI.HightLight>("hlFileSaveFormat").Text);
+                Assert.Equal("p", ui.Get<Cylatra.UI.HightLight>("hlAuthPw").Text);
+                Assert.Equal(5, ui.Get<NumericUpDown>("nupOutTime").Value);
+            }
+        }
+
+        [Fact]
+        public void FileDownRefusesMissingAddressVariableOrFolder()
+        {
+            using (var ui = new Ui<HttpFileDownUI>(new HttpFileDownAction()))
+            {
+                ui.Get<Cylatra.UI.HightLight>("hlBaseDir").Text = "D:\\down";
+                Assert.Equal(1, ui.Save());
+                ui.Get<SelectVar>("selectVar1").VarName = "链接列表";
+                ui.Get<Cylatra.UI.HightLight>("hlBaseDir").Text = " ";
+                Assert.Equal(1, ui.Save());
+                Assert.Empty(ui.Saved);
+            }
+        }
+
+        [Fact]
+        public void TrimListSavesAndReopens()
+        {
+            TrimListAction saved;
+            using (var ui = new Ui<TrimListUI>(new TrimListAction()))
+            {
+                ui.Get<SelectVar>("svVarName").VarName = "链接列表";
+                ui.Get<CheckBox>("cbTrimRepeat").Checked = true;
+                ui.Get<CheckBox>("cbTrimStart").Checked = true;
+                ui.Save();
+                saved = ui.Single<TrimListAction>();
+                Assert.Equal("链接列表", saved.VarName);
+                Assert.True(saved.TrimRepeat && saved.TrimStart && !saved.TrimEnd);
+            }
+            using (var ui = new Ui<TrimListUI>(saved))
+            {
+                Assert.True(ui.Get<CheckBox>("cbTrimRepeat").Checked);
+                Assert.Equal("链接列表", ui.Get<SelectVar>("svVarName").VarName);
+            }
+        }
+    }
+}
