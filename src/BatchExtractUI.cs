@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LpAction;
+using LpSdk;
 using LpSdk.Struct;
 using System.ComponentModel;
 
@@ -134,6 +135,22 @@ namespace LpActionUI
 
         private void btnAddLabel_Click(object sender, EventArgs e)
         {
+            // The new rule saves to a variable name that no other rule uses.
+            string name;
+            do
+                name = "变量" + random.Next(1000, 10000);
+            while (_varList.Contains(name));
+            ExtactType type = new ExtactType();
+            type.SaveVariableName = name;
+            type.FindElement = new LpSdk.FindElement();
+            ListViewItem lvi = new ListViewItem(name);
+            lvi.Tag = type;
+            lvi.SubItems.Add(type.FindElement.FindType.ToString());
+            lsvRules.Items.Add(lvi);
+            _varList.Add(name);
+            lsvRules.SelectedItems.Clear();
+            lvi.Selected = true;
+            btnModifyLabel_Click(sender, e);
         }
 
         /// <summary>

@@ -31,6 +31,7 @@ namespace LpActionUI
         public static readonly Dictionary<Type, Type> Panels = new Dictionary<Type, Type>
         {
             { typeof(AspxUI), typeof(AspxAction) },
+            { typeof(BatchExtractUI), typeof(BatchExtractAction) },
             { typeof(DirectoriesUI), typeof(DirectoriesAction) },
             { typeof(DragDropEmulationUI), typeof(DragDropEmulationAction) },
             { typeof(EmptyVarUI), typeof(EmptyVarAction) },

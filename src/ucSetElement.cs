@@ -66,6 +66,14 @@ namespace LpActionUI
         {
             InitializeComponent();
             random = new Random();
+            // The browser reports picked elements while this editor lives.
+            GeckoFxHelper.OnSelectHtmlEmentDelegate += GeckoFxHelper_OnSelectHtmlEmentDelegate;
+            GeckoFxHelper.OnGetHtmlElementDelegate += _mGeckoFxHelper_OnGetHtmlElementDelegate;
+            this.Disposed += (s, e) =>
+            {
+                GeckoFxHelper.OnSelectHtmlEmentDelegate -= GeckoFxHelper_OnSelectHtmlEmentDelegate;
+                GeckoFxHelper.OnGetHtmlElementDelegate -= _mGeckoFxHelper_OnGetHtmlElementDelegate;
+            };
         }
 
         [Browsable(false)] public bool HtmlSourceEnabled = false;
@@ -178,6 +186,7 @@ namespace LpActionUI
                 rbHtmlSouce.Checked = true;
             }
 
+            _tagName = findElement.TagName + ";" + findElement.Type;
             _variableList = variableList;
         }
 
@@ -324,9 +333,10 @@ namespace LpActionUI
 
             #region Tagname以及type
 
-            // TagName is never set in this method, so it keeps whatever value a new FindElement
-            // gives it; a value like "input;text" is split into TagName "input" and Type "text".
-            // With no ';' nothing is split, and an empty Type falls back to TagName.
+            // TagName comes from the loaded or picked element as "tag;type"; a value like
+            // "input;text" is split into TagName "input" and Type "text". With no ';' nothing is
+            // split, and an empty Type falls back to TagName.
+            findElement.TagName = _tagName;
             if (findElement.TagName.Contains(";"))
             {
                 // Only the first two parts are used, so "a;b;c" keeps "a" and "b" and drops "c".
@@ -361,6 +371,7 @@ namespace LpActionUI
         }
 
         private bool _isText = false;
+        private string _tagName = "";
 
         private void GeckoFxHelper_OnSelectHtmlEmentDelegate(IHtmlElement IHtmlElement)
         {
@@ -517,6 +528,7 @@ namespace LpActionUI
                 dataGridView2.Columns[3].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             }
 
+            _tagName = TagName + ";" + Typevalue;
             // Only a select element passes its outer HTML to subscribers, so they can read its
             // options.
             if (TagName.ToLower() == "select")
