@@ -44,6 +44,7 @@ namespace LpActionUI
             { typeof(PageInfoUI), typeof(PageInfoAction) },
             { typeof(ToListUI), typeof(ToListAction) },
             { typeof(TrimListUI), typeof(TrimListAction) },
+            { typeof(VariableOperateUI), typeof(VariableOperateAction) },
             { typeof(XmlUI), typeof(XmlAction) },
         };
 

@@ -367,6 +367,7 @@ namespace LpActionUI
             this.tsmiGetTelPhone.Tag = "GetTelPhone";
             this.tsmiGetTelPhone.Text = "智能提取电话号码";
             this.tsmiGetTelPhone.Visible = false;
+            this.tsmiGetTelPhone.Click += new System.EventHandler(this.tsmiGetTelPhone_Click);
             // 
             // tsmiOher
             // 

@@ -211,6 +211,7 @@ namespace LpActionUI
                         {
                             //save to filter
                             RemoveHtmlFilter f = filter as RemoveHtmlFilter;
+                            f.RemoveIndexs.Clear();
                             // The saved values are positions in clbHtmlLabelTrim, so the order of
                             // its 24 designer items is part of the stored meaning. Reordering or
                             // inserting items changes what existing filters remove.
@@ -392,6 +393,7 @@ namespace LpActionUI
                             {
                                 f.CodeType = Encode_Decode_Type.FromJsString;
                             }
+                            f.Encoding = cbEncoding.Text;
                         }
                         else
                         {
@@ -423,7 +425,6 @@ namespace LpActionUI
                                     rdFromJsString.Checked = true;
                                     break;
                             }
-                            // Only the loading path sets cbEncoding from the filter.
                             cbEncoding.Text = f.Encoding;
                         }
                     }
@@ -704,6 +705,8 @@ namespace LpActionUI
                     lbOperates.SelectedIndexChanged -= this.lbOperates_SelectedIndexChanged;
                     lbOperates.Items.RemoveAt(lastSelect);
                     lbOperates.Items.Insert(lastSelect, oldFilter);
+                    // Mono's list box moves the selection when a row above it is removed.
+                    lbOperates.SelectedIndex = i;
                     lbOperates.SelectedIndexChanged += this.lbOperates_SelectedIndexChanged;
                 }
 
@@ -974,6 +977,11 @@ namespace LpActionUI
             {
                 this.lbVarList.Items.Add(varProcessObject);
             }
+            btnVarCancel();
+        }
+
+        private void btnVarCancel( ) 
+        {
             label2.Visible = false;
             this.selectVar1.Visible = false;
             this.selectVar2.Visible = false;
@@ -986,10 +994,6 @@ namespace LpActionUI
             _steps.Clear();
             lastSelect = -1;
             lbOperates.Items.Clear();
-        }
-
-        private void btnVarCancel( ) 
-        {
         }
         #endregion 变量列表操作2 保存和取消按钮
 
