@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using LpAction;
 using LpSdk;
 using LpSdk.Struct;
@@ -54,6 +55,7 @@ namespace LpActionUI
         private readonly Panel plEditor = new Panel();
         private readonly List<Type> _stepPanels = new List<Type>();
         private int _editedStep = -1;
+        private XmlElement _database;
         private bool _keeping;
 
         /// <summary>The steps saved so far: step name and action.</summary>
@@ -78,6 +80,7 @@ namespace LpActionUI
             lbPanels.Dock = DockStyle.Top;
             lbPanels.Height = 240;
             lbPanels.Items.AddRange(Panels.Keys.Select(t => (object)t.Name).ToArray());
+            lbPanels.Items.Add(typeof(LpDatabase.DatabaseUI.MySql).Name);
             lbPanels.SelectedIndexChanged += (s, e) => { if (lbPanels.SelectedIndex >= 0) OpenPanel(lbPanels.SelectedIndex); };
             lbSteps.Dock = DockStyle.Fill;
             lbSteps.SelectedIndexChanged += (s, e) => { if (!_keeping && lbSteps.SelectedIndex >= 0) OpenStep(lbSteps.SelectedIndex); };
@@ -92,6 +95,11 @@ namespace LpActionUI
         /// <summary>Opens the panel of that place in the list on a new action of its kind.</summary>
         public void OpenPanel(int index)
         {
+            if (index == Panels.Count)
+            {
+                OpenDatabase();
+                return;
+            }
             KeyValuePair<Type, Type> panel = Panels.ElementAt(index);
             _editedStep = -1;
             Show((ILpActionUI)Activator.CreateInstance(panel.Key), "", (ILpAction)Activator.CreateInstance(panel.Value));
@@ -102,6 +110,30 @@ namespace LpActionUI
         {
             _editedStep = index;
             Show((ILpActionUI)Activator.CreateInstance(_stepPanels[index]), Steps[index].Key, Steps[index].Value);
+        }
+
+        /// <summary>
+        /// The MySQL connection panel with an OK button: OK writes its settings as XML when they
+        /// pass its checks; opening it again loads the last XML written.
+        /// </summary>
+        private void OpenDatabase()
+        {
+            LpDatabase.DatabaseUI.MySql mySql = new LpDatabase.DatabaseUI.MySql { Dock = DockStyle.Fill };
+            Button btnOk = new Button { Text = "确定", Dock = DockStyle.Bottom };
+            btnOk.Click += (s, e) =>
+            {
+                if (!mySql.ValidateInput())
+                    return;
+                _database = mySql.ToXmlElement();
+                _output.WriteLine(_database.OuterXml);
+                _output.Flush();
+            };
+            Panel editor = new Panel();
+            editor.Controls.Add(mySql);
+            editor.Controls.Add(btnOk);
+            ShowEditor(editor);
+            if (_database != null)
+                mySql.LoadXmlElement(_database);
         }
 
         private void Show(ILpActionUI panel, string stepName, ILpAction action)

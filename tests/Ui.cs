@@ -72,9 +72,10 @@ namespace LpActionUI.Tests
         }
 
         /// <summary>
-        /// Runs the action while a timer closes every modal window it opens; returns their texts.
+        /// Runs the action while a timer closes every modal window it opens that answer does not
+        /// handle; returns the texts of those it closed.
         /// </summary>
-        public static List<string> Dismiss(Action action)
+        public static List<string> Dismiss(Action action, Func<Form, bool> answer = null)
         {
             var closed = new List<string>();
             using (Timer timer = new Timer { Interval = 50 })
@@ -82,7 +83,7 @@ namespace LpActionUI.Tests
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
-                        if (form.Modal)
+                        if (form.Modal && (answer == null || !answer(form)))
                         {
                             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                             closed.Add(text == null ? form.Text : (string)text.GetValue(form));
