@@ -76,7 +76,7 @@ namespace LpActionUI
         {
             _output = output;
             this.Text = "步骤编辑";
-            this.Size = new System.Drawing.Size(900, 480);
+            this.Size = new System.Drawing.Size(1100, 520);
             lbPanels.Dock = DockStyle.Top;
             lbPanels.Height = 240;
             lbPanels.Items.AddRange(Panels.Keys.Select(t => (object)t.Name).ToArray());
