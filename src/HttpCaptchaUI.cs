@@ -59,14 +59,14 @@ namespace LpActionUI
                 act.Address = hlBuilderURL.Text;
                 act.Encodings = cbEncoding.Text;
                 act.RequestHeaders = hlBuilderRequestHeaders.Text;
-                act.AllowAutoRedirect = cbAutoRedrict.Checked;
-                // The spinner limits the value to 1–5000, so the conversion to int cannot
+                act.AllowAutoRedirect = checkBox3.Checked;
+                // The spinner limits the value to 0–100, so the conversion to int cannot
                 // overflow.
-                act.TimeOut = Convert.ToInt32(this.nudTimeOut.Value);
+                act.TimeOut = Convert.ToInt32(this.numericUpDown1.Value);
                 act.PostData = hlBuilderRequestBody.Text;
-				act.SaveVariableName = hlVariableName.Text;
-                act.HttpsSsl3 = chkSSL3.Checked;
-                act.IsHeadInfo = cbIsHeadInfo.Checked;
+				act.SaveVariableName = selectVar1.VarName;
+                act.HttpsSsl3 = checkBox2.Checked;
+                act.IsHeadInfo = checkBox1.Checked;
                 return act;
             }
             set
@@ -97,11 +97,11 @@ namespace LpActionUI
                 {
                     hlBuilderRequestBody.ReplaceSelected(act.PostData);
                 }
-                hlVariableName.ReplaceSelected(act.SaveVariableName);
-                chkSSL3.Checked = act.HttpsSsl3;
-                cbAutoRedrict.Checked = act.AllowAutoRedirect;
-                nudTimeOut.Value = (decimal)act.TimeOut;
-                cbIsHeadInfo.Checked = act.IsHeadInfo;
+                selectVar1.VarName = act.SaveVariableName;
+                checkBox2.Checked = act.HttpsSsl3;
+                checkBox3.Checked = act.AllowAutoRedirect;
+                numericUpDown1.Value = (decimal)act.TimeOut;
+                checkBox1.Checked = act.IsHeadInfo;
             }
         }
 
@@ -173,7 +173,7 @@ namespace LpActionUI
                     ? GetComposedUpload(hlBuilderRequestBody.Text, encoding)
                     : null;
                 result = _hp.Request(cbxBuilderMethod.Text, hlBuilderURL.Text, hlBuilderRequestHeaders.Text, body,
-                    Convert.ToInt32(nudTimeOut.Value) * 1000, cbAutoRedrict.Checked, cbIsHeadInfo.Checked, encoding);
+                    Convert.ToInt32(numericUpDown1.Value) * 1000, checkBox3.Checked, checkBox1.Checked, encoding);
             }
             catch (Exception ex)
             {

@@ -64,6 +64,7 @@ namespace LpActionUI
             base()
         {
             InitializeComponent();
+            this.selectVar1.ShowVar(true, true, false);
         }
 
         #endregion

@@ -77,14 +77,14 @@ namespace LpActionUI
                 action.Address = hlBuilderURL.Text;
                 action.Encodings = cbEncoding.Text;
                 action.RequestHeaders = hlBuilderRequestHeaders.Text;
-                action.AllowAutoRedirect = cbAutoRedrict.Checked;
-                // The NumericUpDown is limited to 1..5000 seconds, so this conversion cannot
+                action.AllowAutoRedirect = checkBox3.Checked;
+                // The NumericUpDown is limited to 0..100 seconds, so this conversion cannot
                 // overflow.
-                action.TimeOut = Convert.ToInt32(nudTimeOut.Value);
+                action.TimeOut = Convert.ToInt32(numericUpDown1.Value);
                 action.PostData = hlBuilderRequestBody.Text;
-                action.SaveVariableName = hlVariableName.Text;
-                action.HttpsSsl3 = chkSSL3.Checked;
-                action.IsHeadInfo = cbIsHeadInfo.Checked;
+                action.SaveVariableName = selectVar1.VarName;
+                action.HttpsSsl3 = checkBox2.Checked;
+                action.IsHeadInfo = checkBox1.Checked;
                 return action;
             }
             set
@@ -114,11 +114,11 @@ cookie: {-sys.cookie-}";
                 {
                     Lv.UI.Text.ReplaceSelected(hlBuilderRequestBody, action.PostData);
                 }
-                Lv.UI.Text.ReplaceSelected(hlVariableName, action.SaveVariableName);
-                chkSSL3.Checked = action.HttpsSsl3;
-                cbAutoRedrict.Checked = action.AllowAutoRedirect;
-                nudTimeOut.Value = action.TimeOut;
-                cbIsHeadInfo.Checked = action.IsHeadInfo;
+                selectVar1.VarName = action.SaveVariableName;
+                checkBox2.Checked = action.HttpsSsl3;
+                checkBox3.Checked = action.AllowAutoRedirect;
+                numericUpDown1.Value = action.TimeOut;
+                checkBox1.Checked = action.IsHeadInfo;
             }
         }
 
@@ -206,7 +206,7 @@ cookie: {-sys.cookie-}";
                     ? GetComposedUpload(hlBuilderRequestBody.Text, encoding)
                     : null;
                 result = _hp.Request(cbxBuilderMethod.Text, hlBuilderURL.Text, hlBuilderRequestHeaders.Text, body,
-                    Convert.ToInt32(nudTimeOut.Value) * 1000, cbAutoRedrict.Checked, cbIsHeadInfo.Checked, encoding);
+                    Convert.ToInt32(numericUpDown1.Value) * 1000, checkBox3.Checked, checkBox1.Checked, encoding);
             }
             catch (Exception ex)
             {

@@ -23,14 +23,17 @@ namespace LpActionUI.Tests
                 ui.Get<Lv.UI.HightLight>("hlBuilderURL").Text = "http://127.0.0.1/login";
                 ui.Get<ComboBox>("cbEncoding").SelectedItem = "GBK";
                 ui.Get<Lv.UI.HightLight>("hlBuilderRequestBody").Text = "user={-var.标题-}";
-                ui.Get<Lv.UI.HightLight>("hlVariableName").Text = "结果";
-                ui.Get<NumericUpDown>("nudTimeOut").Value = 9;
-                ui.Get<CheckBox>("cbIsHeadInfo").Checked = true;
+                ui.Get<SelectVar>("selectVar1").VarName = "标题";
+                ui.Get<NumericUpDown>("numericUpDown1").Value = 9;
+                ui.Get<CheckBox>("checkBox1").Checked = true;
+                ui.Get<CheckBox>("checkBox2").Checked = true;
+                ui.Get<CheckBox>("checkBox3").Checked = false;
                 Assert.Equal(0, ui.Save());
                 saved = ui.Single<HttpRequestAction>();
-                Assert.Equal("POST|http://127.0.0.1/login|GBK|user={-var.标题-}|结果",
+                Assert.Equal("POST|http://127.0.0.1/login|GBK|user={-var.标题-}|标题",
                     string.Join("|", saved.RequestType, saved.Address, saved.Encodings, saved.PostData, saved.SaveVariableName));
                 Assert.Equal(9, saved.TimeOut);
+                Assert.True(saved.IsHeadInfo && saved.HttpsSsl3 && !saved.AllowAutoRedirect);
                 Assert.StartsWith("User-Agent:", saved.RequestHeaders);
             }
             using (var ui = new Ui<T>(saved))
@@ -38,7 +41,10 @@ namespace LpActionUI.Tests
                 Assert.Equal("GBK", ui.Get<ComboBox>("cbEncoding").Text);
                 Assert.Equal("user={-var.标题-}", ui.Get<Lv.UI.HightLight>("hlBuilderRequestBody").Text);
                 Assert.Equal("http://127.0.0.1/login", ui.Get<Lv.UI.HightLight>("hlBuilderURL").Text);
-                Assert.True(ui.Get<CheckBox>("cbIsHeadInfo").Checked);
+                Assert.Equal("标题", ui.Get<SelectVar>("selectVar1").VarName);
+                Assert.Equal(9, ui.Get<NumericUpDown>("numericUpDown1").Value);
+                Assert.True(ui.Get<CheckBox>("checkBox1").Checked && ui.Get<CheckBox>("checkBox2").Checked);
+                Assert.False(ui.Get<CheckBox>("checkBox3").Checked);
             }
             return saved;
         }
@@ -77,8 +83,11 @@ namespace LpActionUI.Tests
             }
         }
 
-        /// <summary>Answers one request on 127.0.0.1 and hands back the request's method and body.</summary>
-        private static Task<Tuple<string, byte[]>> ServeOnce(HttpListener listener, byte[] answer)
+        /// <summary>
+        /// Answers one request on 127.0.0.1 (with a 302 to location when given) and hands back
+        /// the request's method and body.
+        /// </summary>
+        private static Task<Tuple<string, byte[]>> ServeOnce(HttpListener listener, byte[] answer, string location = null)
         {
             return Task.Run(() =>
             {
@@ -86,6 +95,8 @@ namespace LpActionUI.Tests
                 var body = new MemoryStream();
                 context.Request.InputStream.CopyTo(body);
                 context.Response.AddHeader("X-Test", "yes");
+                if (location != null)
+                    context.Response.Redirect(location);
                 context.Response.OutputStream.Write(answer, 0, answer.Length);
                 context.Response.Close();
                 return Tuple.Create(context.Request.HttpMethod, body.ToArray());
@@ -126,11 +137,11 @@ namespace LpActionUI.Tests
             File.Delete(file);
         }
 
-        [Fact]
-        public void TestSubmitGetShowsBodyAndHeadersWhenAsked()
+        /// <summary>The test submit takes the visible bar's header box, redirect box and timeout.</summary>
+        private static void TestSubmitGet<T>() where T : ILpActionUI, new()
         {
             using (var listener = Listen(out string url))
-            using (var ui = new Ui<HttpCaptchaUI>(new HttpRequestAction { Address = url }))
+            using (var ui = new Ui<T>(new HttpRequestAction { Address = url, TimeOut = 2 }))
             {
                 var served = ServeOnce(listener, Encoding.UTF8.GetBytes("ok"));
                 var shown = Ui.Dismiss(() => Ui.Call(ui.Panel, "btnBuilderExecute_Click", null, EventArgs.Empty));
@@ -138,13 +149,21 @@ namespace LpActionUI.Tests
                 Assert.EndsWith("ok", Assert.Single(shown));
                 Assert.DoesNotContain("X-Test", shown[0]);
 
-                ui.Get<CheckBox>("cbIsHeadInfo").Checked = true;
-                served = ServeOnce(listener, Encoding.UTF8.GetBytes("ok"));
+                ui.Get<CheckBox>("checkBox1").Checked = true;
+                ui.Get<CheckBox>("checkBox3").Checked = false;
+                served = ServeOnce(listener, Encoding.UTF8.GetBytes("moved"), url + "next");
                 shown = Ui.Dismiss(() => Ui.Call(ui.Panel, "btnBuilderExecute_Click", null, EventArgs.Empty));
                 served.Wait();
-                Assert.Contains("X-Test: yes", Assert.Single(shown));
+                Assert.StartsWith("HTTP/1.1 302", Assert.Single(shown));
+                Assert.Contains("X-Test: yes", shown[0]);
             }
         }
+
+        [Fact]
+        public void HttpRequestTestSubmitShowsHeadersAndKeepsRedirectWhenAsked() => TestSubmitGet<HttpRequestUI>();
+
+        [Fact]
+        public void HttpCaptchaTestSubmitShowsHeadersAndKeepsRedirectWhenAsked() => TestSubmitGet<HttpCaptchaUI>();
 
         [Fact]
         public void FileDownSavesReopensAndInsertsFormatFromMenu()
@@ -152,7 +171,10 @@ namespace LpActionUI.Tests
             HttpFileDownAction saved;
             using (var ui = new Ui<HttpFileDownUI>(new HttpFileDownAction()))
             {
-                ui.Get<SelectVar>("selectVar1").VarName = "链接列表";
+                var picker = ui.Get<SelectVar>("selectVar1");
+                Ui.Call(picker, "OnDropDown", EventArgs.Empty);
+                Assert.Equal(new[] { "标题", "链接列表" }, picker.Items.Cast<string>());
+                picker.VarName = "链接列表";
                 ui.Get<Cylatra.UI.HightLight>("hlFileUrlMust").Text = "http://(*).jpg";
                 var format = ui.Get<Cylatra.UI.HightLight>("hlFileSaveFormat");
                 Assert.Same(ui.Get<ContextMenu>("cmFileSaveName"), format.ContextMenu);

@@ -29,14 +29,17 @@ namespace LpActionUI.Tests
 
         public Ui(ILpAction action, string stepName = "")
         {
+            // As large as the host's editor area, the panel filling it.
+            Window.ClientSize = new System.Drawing.Size(900, 480);
+            Panel.Dock = DockStyle.Fill;
             Window.Controls.Add(Panel);
             Window.Show();
             Panel.LoadAction(stepName, action, Variables);
             Panel.OnSaveActionEvent += (name, a) => Saved.Add(new KeyValuePair<string, ILpAction>(name, a));
         }
 
-        /// <summary>A control or field of the panel, by its field name.</summary>
-        public TC Get<TC>(string name) => Ui.Field<TC>(Panel, name);
+        /// <summary>A control (one a user can reach) or field of the panel, by its field name.</summary>
+        public TC Get<TC>(string name) => Ui.Shown<TC>(Panel, name);
 
         /// <summary>Clicks save; returns how many message boxes it showed (each closed).</summary>
         public int Save() => Ui.Dismiss(() => Panel.btnSaveAction_Click(null, EventArgs.Empty)).Count;
@@ -59,6 +62,43 @@ namespace LpActionUI.Tests
             }
             throw new ArgumentException(name);
         }
+
+        /// <summary>A field of the owner; a control must be one a user can reach.</summary>
+        public static T Shown<T>(object owner, string name)
+        {
+            T value = Field<T>(owner, name);
+            if (value is Control control)
+                AssertReachable(control);
+            return value;
+        }
+
+        /// <summary>
+        /// Fails unless the control is shown in an open window and some point of it lies in
+        /// front, inside every container up to the window.
+        /// </summary>
+        public static void AssertReachable(Control control)
+        {
+            Assert.True(control.Visible && control.FindForm() != null, control.Name + " is not shown");
+            for (int x = 1; x < 8; x++)
+                for (int y = 1; y < 4; y++)
+                    if (InFront(control, control.PointToScreen(new System.Drawing.Point(control.Width * x / 8, control.Height * y / 4))))
+                        return;
+            Assert.True(false, control.Name + " lies behind other controls");
+        }
+
+        private static bool InFront(Control control, System.Drawing.Point screen)
+        {
+            for (Control c = control; c.Parent != null; c = c.Parent)
+            {
+                var point = c.Parent.PointToClient(screen);
+                if (!c.Parent.ClientRectangle.Contains(point) || c.Parent.GetChildAtPoint(point, GetChildAtPointSkip.Invisible) != c)
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>Clicks a button of the owner that a user can reach.</summary>
+        public static void Click(object owner, string name) => Shown<Button>(owner, name).PerformClick();
 
         public static object Call(object owner, string name, params object[] args)
         {
