@@ -165,8 +165,10 @@ namespace LpActionUI
                 _ucSetElement.Dock = DockStyle.Fill;
                 _ucSetElement.HtmlSourceEnabled = true;
                 panel6.Controls.Add(_ucSetElement);
+                _ucSetElement.BringToFront();
                 _ucSetElement.SetConfig(_currentExtactType.FindElement, VariableList);
                 cbSetAttributeName.Text = _currentExtactType.AttributeName;
+                cbSetAttributeName.Enabled = _currentExtactType.FindElement.FindType != LpSdk.Enum.FindType.RegexContent;
                 _ucSetElement.OnHideSetAttribute += _ucSetElement_OnHideSetAttribute;
                 
             }
