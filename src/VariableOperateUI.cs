@@ -468,8 +468,8 @@ namespace LpActionUI
 
                     if (filter != null)
                     {
-                        //save to filter
-                        if (cmd == "1")
+                        // Shown: the page describes the filter with sample times.
+                        if (cmd != "1")
                         {
                             TimeFormatFilter f = filter as TimeFormatFilter;
                             // The preview shows sample times at offsets from now: -3, -2, -1 and 0
@@ -596,8 +596,7 @@ namespace LpActionUI
                         {
                             ToSummaryFilter f = filter as ToSummaryFilter;
                             int length = 1000;
-                            int.TryParse(txtSummeryLength.Text, out length);
-                            f.Length = length;
+                            f.Length = int.TryParse(txtSummeryLength.Text, out int parsed) ? parsed : length;
 
                         }
                         else
@@ -647,12 +646,15 @@ namespace LpActionUI
                 // This requires a selected row whenever _currentFilter is set, because
                 // RemoveAt(-1) throws.
                 int currentIndex = lbOperates.SelectedIndex;
+                lbOperates.SelectedIndexChanged -= this.lbOperates_SelectedIndexChanged;
                 lbOperates.Items.RemoveAt(currentIndex);
                 lbOperates.Items.Insert(currentIndex, _currentFilter);
-
+                lbOperates.SelectedIndexChanged += this.lbOperates_SelectedIndexChanged;
             }
 
+            // The panel no longer shows a filter, so nothing is written back on the next change.
             _currentFilter = null;
+            lastSelect = -1;
         }
         private void btnSelectAllHtmltag_Click(object sender, EventArgs e)
         {
@@ -717,6 +719,7 @@ namespace LpActionUI
                 // From here on the panel reflects row i. It is written back to that row on the
                 // next change.
                 lastSelect = i;
+                _currentFilter = newFilter;
             }
         }
 
@@ -765,8 +768,14 @@ namespace LpActionUI
             if (i > 0)
             {
                 object obj = this.lbOperates.SelectedItem;
+                lbOperates.SelectedIndexChanged -= this.lbOperates_SelectedIndexChanged;
                 this.lbOperates.Items.RemoveAt(this.lbOperates.SelectedIndex);
                 this.lbOperates.Items.Insert(i - 1, obj);
+                // The moved row stays selected; when it is the one shown, its pending edits go
+                // with it.
+                this.lbOperates.SelectedIndex = i - 1;
+                if (lastSelect == i) lastSelect = i - 1;
+                lbOperates.SelectedIndexChanged += this.lbOperates_SelectedIndexChanged;
             }
         }
 
@@ -779,8 +788,12 @@ namespace LpActionUI
             if (i >= 0 && i < this.lbOperates.Items.Count - 1)
             {
                 object obj = this.lbOperates.SelectedItem;
+                lbOperates.SelectedIndexChanged -= this.lbOperates_SelectedIndexChanged;
                 this.lbOperates.Items.RemoveAt(this.lbOperates.SelectedIndex);
                 this.lbOperates.Items.Insert(i + 1, obj);
+                this.lbOperates.SelectedIndex = i + 1;
+                if (lastSelect == i) lastSelect = i + 1;
+                lbOperates.SelectedIndexChanged += this.lbOperates_SelectedIndexChanged;
             }
         }
 
@@ -895,9 +908,8 @@ namespace LpActionUI
             if (currentIndex > -1)
             {
                 // Edits on the selected row are written back only when the selection moves. This
-                // writes them back when the selected row is the last one, before the chain is
-                // copied.
-                if (currentIndex == lbOperates.Items.Count - 1)
+                // writes them back for the selected row before the chain is copied.
+                if (currentIndex == lastSelect)
                 {
                     IFilter oldFilter = lbOperates.Items[currentIndex] as IFilter;
                     SwitchFilterPanel("1", oldFilter);
