@@ -20,6 +20,8 @@ namespace LpActionUI.Tests
 
         public DatabaseTests()
         {
+            _window.ClientSize = new System.Drawing.Size(900, 480);
+            _panel.Dock = DockStyle.Fill;
             _window.Controls.Add(_panel);
             _window.Show();
             _panel.mysqlHost.Text = Setting("LP_MYSQL_HOST", "localhost");
@@ -30,12 +32,12 @@ namespace LpActionUI.Tests
 
         public void Dispose() => _window.Dispose();
 
-        private System.Collections.Generic.List<string> Click(string handler, Func<Form, bool> answer = null) =>
-            Ui.Dismiss(() => Ui.Call(_panel, handler, null, EventArgs.Empty), answer);
+        private System.Collections.Generic.List<string> Click(string button, Func<Form, bool> answer = null) =>
+            Ui.Dismiss(() => Ui.Click(_panel, button), answer);
 
         private string[] Databases()
         {
-            Assert.StartsWith("成功连接", Assert.Single(Click("btnMysqlTestConnect_Click")));
+            Assert.StartsWith("成功连接", Assert.Single(Click("btnMysqlTestConnect")));
             return _panel.cbxMysqldatabaseList.Items.Cast<string>().ToArray();
         }
 
@@ -45,11 +47,11 @@ namespace LpActionUI.Tests
             string[] databases = Databases();
             Assert.Contains("mysql", databases);
             Assert.DoesNotContain("information_schema", databases);
-            Assert.Single(Click("btnTestMysqlLinkToDatabase_Click"));
+            Assert.Single(Click("btnTestMysqlLinkToDatabase"));
             Assert.False(_panel.IsConnected);
 
             _panel.cbxMysqldatabaseList.SelectedItem = "mysql";
-            Assert.StartsWith("成功连接到mysql", Assert.Single(Click("btnTestMysqlLinkToDatabase_Click")));
+            Assert.StartsWith("成功连接到mysql", Assert.Single(Click("btnTestMysqlLinkToDatabase")));
             Assert.True(_panel.IsConnected);
             bool valid = false;
             Assert.Empty(Ui.Dismiss(() => valid = _panel.ValidateInput()));
@@ -57,14 +59,17 @@ namespace LpActionUI.Tests
         }
 
         [Fact]
-        public void WrongPasswordIsReportedAndRefused()
+        public void WrongPasswordIsReportedAndRefusedAfterAGoodTest()
         {
+            _panel.ckMysqlDirectInput.Checked = true;
+            _panel.txtMysqlDatabaseName.Text = "mysql";
+            Assert.StartsWith("成功连接到mysql", Assert.Single(Click("btnTestMysqlLinkToDatabase")));
             _panel.mysqlPassword.Text = "wrong";
-            Assert.Contains("错误", Assert.Single(Click("btnMysqlTestConnect_Click")));
+            Assert.Contains("错误", Assert.Single(Click("btnMysqlTestConnect")));
             Assert.Empty(_panel.cbxMysqldatabaseList.Items);
             _panel.ckMysqlDirectInput.Checked = true;
             _panel.txtMysqlDatabaseName.Text = "mysql";
-            Assert.Contains("错误", Assert.Single(Click("btnTestMysqlLinkToDatabase_Click")));
+            Assert.Contains("错误", Assert.Single(Click("btnTestMysqlLinkToDatabase")));
             Assert.False(_panel.IsConnected);
             bool valid = true;
             Assert.Single(Ui.Dismiss(() => valid = _panel.ValidateInput()));
@@ -75,9 +80,9 @@ namespace LpActionUI.Tests
         public void CreatesANewDatabaseAndSwitchesToItsName()
         {
             string name = "lp`test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Assert.Single(Click("btnCreateNewMysql_Click"));
+            Assert.Single(Click("btnCreateNewMysql"));
             Databases();
-            var shown = Click("btnCreateNewMysql_Click", form =>
+            var shown = Click("btnCreateNewMysql", form =>
             {
                 if (!(form is NewDatabase))
                     return false;
@@ -94,6 +99,10 @@ namespace LpActionUI.Tests
             server.Open();
             server.ExeSql("DROP DATABASE `" + name.Replace("`", "``") + "`");
             server.Close();
+
+            // An empty server box stops at its message: no name is asked for.
+            _panel.mysqlHost.Text = "";
+            Assert.Equal(new[] { "数据库服务器和用户名不得为空！" }, Click("btnCreateNewMysql"));
         }
 
         [Fact]
@@ -115,7 +124,7 @@ namespace LpActionUI.Tests
                 var ok = (Button)host.Editor.Controls[1];
                 Assert.Single(Ui.Dismiss(ok.PerformClick));
                 Assert.Equal("", output.ToString());
-                Ui.Dismiss(() => Ui.Call(panel, "btnTestMysqlLinkToDatabase_Click", null, EventArgs.Empty));
+                Ui.Dismiss(() => Ui.Click(panel, "btnTestMysqlLinkToDatabase"));
                 Assert.Empty(Ui.Dismiss(ok.PerformClick));
                 string xml = output.ToString().Trim();
                 Assert.Contains("Database=\"mysql\"", xml);

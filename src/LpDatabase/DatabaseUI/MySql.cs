@@ -205,6 +205,8 @@ namespace LpDatabase.DatabaseUI
 				return;
 			}
 			btnTestMysqlLinkToDatabase.Enabled=false;		
+			// Only a test that opens the connection counts; a failed one clears an earlier success.
+			IsConnected=false;
 			// Falls back to GBK only when no charset is selected.
 			string encoding=cbxDataBaseEncoding.SelectedIndex>-1?cbxDataBaseEncoding.SelectedItem.ToString():"GBK";
 			string myParam=Cylatra.Database.Static.MysqlConn(mysqlHost.Text,mysqlUser.Text,mysqlPassword.Text,database,encoding,mysqlPort.Text);
@@ -323,13 +325,15 @@ namespace LpDatabase.DatabaseUI
 		#endregion
 
 		/// <summary>
-		/// Works only after a list fetch has set MysqlIsConnected. GetMysqlConnStr disables the
-		/// fetch button and shows the wait cursor, so every path below re-enables it.
+		/// Works only after a list fetch has set MysqlIsConnected, and stops at once when
+		/// GetMysqlConnStr refuses the settings. Otherwise GetMysqlConnStr disables the fetch button
+		/// and shows the wait cursor, so every path below re-enables it.
 		/// </summary>
 		private void btnCreateNewMysql_Click(object sender, System.EventArgs e)
 		{
 			//创建新Mysql数据库
 			string ss =GetMysqlConnStr();
+			if (ss == "") return;
 			// Re-enables the button GetMysqlConnStr disabled, since this path skips the restore
 			// below.
 			if (!MysqlIsConnected)
@@ -383,8 +387,7 @@ namespace LpDatabase.DatabaseUI
 		}
 		private  string GetMysqlConnStr()
 		{
-			// Returns an empty string with the fetch button left enabled, so the caller still runs
-			// with that empty string.
+			// Returns an empty string with the fetch button left enabled; the caller then stops.
 			if(mysqlHost.Text.Length==0||mysqlUser.Text.Length==0)
 			{
 				MessageBox.Show("数据库服务器和用户名不得为空！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
