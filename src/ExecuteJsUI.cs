@@ -51,6 +51,8 @@ namespace LpActionUI
                     action.JsUrl = string.Empty;
                 }
                 action.ScriptStr = hlScriptStr.Text;
+                action.SaveResult = checkBox2.Checked;
+                action.SaveResultVar = selectVar1.VarName;
                 return action;
             }
             set
@@ -66,6 +68,8 @@ namespace LpActionUI
                 // The script is inserted through ReplaceSelected, so it lands at the editor's
                 // current selection rather than replacing all of its text.
                 Cylatra.UI.Text.ReplaceSelected(hlScriptStr, action.ScriptStr);
+                checkBox2.Checked = action.SaveResult;
+                selectVar1.VarName = action.SaveResultVar;
             }
         }
 

@@ -78,6 +78,8 @@ namespace LpActionUI
             {
                 ExecuteProgramAction action = (ExecuteProgramAction)value;
                 chbWaitComplete.Checked = action.WaitComplete;
+                // As plWait_CheckedChanged does, which loading an already ticked box does not raise.
+                chbIsOutput.Enabled = chbWaitComplete.Checked;
                 chbIsOutput.Checked = action.IsOutput;
 
                 // The save panel is only shown, and the variable only loaded, when both options

@@ -331,7 +331,7 @@ namespace LpActionUI
 
             ListViewItem item;
             // A null Tag means add mode. Any row in Tag means edit mode, and that branch edits
-            // whichever row is selected.
+            // the row in Tag.
             if (this.btnSaveJsVar.Tag == null)//添加
             {
                 if (xmlVars.ContainsKey(this.svSaveVarName.VarName))
@@ -353,7 +353,7 @@ namespace LpActionUI
             }
             else
             {
-                item = this.lsvXmlList.SelectedItems[0];
+                item = (ListViewItem)this.btnSaveJsVar.Tag;
                 // A name already held by this same row is allowed, so a row can be saved again
                 // without renaming it.
                 if (xmlVars.ContainsKey(this.svSaveVarName.VarName) && xmlVars[this.svSaveVarName.VarName] != item)

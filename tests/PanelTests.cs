@@ -143,9 +143,12 @@ namespace LpActionUI.Tests
                 Assert.Equal(1, ui.Save());
                 Assert.Empty(ui.Saved);
                 ui.Get<ComboBox>("comboBox1").Text = "https://cdn.test/a.js";
+                ui.Get<CheckBox>("checkBox2").Checked = true;
+                ui.Get<SelectVar>("selectVar1").VarName = "标题";
                 Assert.Equal(0, ui.Save());
                 saved = ui.Single<ExecuteJsAction>();
-                Assert.True(saved.InjectionUrl);
+                Assert.True(saved.InjectionUrl && saved.SaveResult);
+                Assert.Equal("标题", saved.SaveResultVar);
                 Assert.Equal("https://cdn.test/a.js", saved.JsUrl);
                 Assert.Equal("return document.title;", saved.ScriptStr);
             }
@@ -153,6 +156,8 @@ namespace LpActionUI.Tests
             {
                 Assert.Equal("return document.title;", ui.Get<HightLight>("hlScriptStr").Text);
                 Assert.Equal("https://cdn.test/a.js", ui.Get<ComboBox>("comboBox1").Text);
+                Assert.True(ui.Get<CheckBox>("checkBox2").Checked);
+                Assert.Equal("标题", ui.Get<SelectVar>("selectVar1").VarName);
             }
         }
 
@@ -180,6 +185,21 @@ namespace LpActionUI.Tests
                 Assert.Equal("标题", ui.Get<SelectVar>("selectSaveOutputVar").VarName);
                 Assert.Equal(20, ui.Get<NumericUpDown>("nupOutTime").Value);
             }
+        }
+
+        [Fact]
+        public void ExecuteProgramReopenedWaitingWithoutOutputOffersOutput()
+        {
+            ExecuteProgramAction saved;
+            using (var ui = new Ui<ExecuteProgramUI>(new ExecuteProgramAction()))
+            {
+                ui.Get<HightLight>("hlExecutePath").Text = "tool.exe";
+                ui.Get<CheckBox>("chbWaitComplete").Checked = true;
+                Assert.Equal(0, ui.Save());
+                saved = ui.Single<ExecuteProgramAction>();
+            }
+            using (var ui = new Ui<ExecuteProgramUI>(saved))
+                Assert.True(ui.Get<CheckBox>("chbIsOutput").Enabled);
         }
 
         [Fact]
@@ -295,6 +315,36 @@ namespace LpActionUI.Tests
             }
             using (var ui = new Ui<XmlUI>(saved))
                 Assert.Equal(2, ui.Get<ListView>("lsvXmlList").Items.Count);
+        }
+
+        private static void Link(Ui<XmlUI> ui, string name)
+        {
+            var link = ui.Get<LinkLabel>(name);
+            Assert.True(link.Enabled);
+            Ui.Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+        }
+
+        [Fact]
+        public void XmlEditUpdatesTheRowUnderEditWhateverIsSelected()
+        {
+            var action = new XmlAction { SourceVarName = "标题" };
+            action.XmlList.Add(new XmlType("名称", "/a/name", ""));
+            action.XmlList.Add(new XmlType("价格", "/a/price", ""));
+            using (var ui = new Ui<XmlUI>(action))
+            {
+                var rows = ui.Get<ListView>("lsvXmlList");
+                rows.Items[0].Selected = true;
+                Link(ui, "llbEdit");
+                rows.SelectedItems.Clear();
+                ui.Get<TextBox>("tbXmlPath").Text = "/b/name";
+                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
+                rows.Items[1].Selected = true;
+                ui.Get<TextBox>("tbAttributeName").Text = "id";
+                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
+                ui.Save();
+                Assert.Equal(new[] { "名称=/b/name@id", "价格=/a/price@" },
+                    ui.Single<XmlAction>().XmlList.Select(x => x.SaveVarName + "=" + x.XmlPath + "@" + x.AttributeName));
+            }
         }
     }
 }
