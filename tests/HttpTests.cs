@@ -127,7 +127,7 @@ namespace LpActionUI.Tests
             {
                 ui.Get<Lv.UI.HightLight>("hlBuilderRequestBody").Text = "名称=<@INCLUDE *" + file + "*@>尾";
                 var served = ServeOnce(listener, gbk.GetBytes("收到"));
-                var shown = Ui.Dismiss(() => Ui.Call(ui.Panel, "btnBuilderExecute_Click", null, EventArgs.Empty));
+                var shown = Ui.Dismiss(() => Ui.Click(ui.Panel, "btnBuilderExecute"));
                 Assert.Equal("POST", served.Result.Item1);
                 Assert.Equal(gbk.GetBytes("名称=").Concat(new byte[] { 0, 1, 2, 255 }).Concat(gbk.GetBytes("尾")), served.Result.Item2);
                 Assert.StartsWith("HTTP/1.1 200", Assert.Single(shown));
@@ -144,7 +144,7 @@ namespace LpActionUI.Tests
             using (var ui = new Ui<T>(new HttpRequestAction { Address = url, TimeOut = 2 }))
             {
                 var served = ServeOnce(listener, Encoding.UTF8.GetBytes("ok"));
-                var shown = Ui.Dismiss(() => Ui.Call(ui.Panel, "btnBuilderExecute_Click", null, EventArgs.Empty));
+                var shown = Ui.Dismiss(() => Ui.Click(ui.Panel, "btnBuilderExecute"));
                 Assert.Equal("GET", served.Result.Item1);
                 Assert.EndsWith("ok", Assert.Single(shown));
                 Assert.DoesNotContain("X-Test", shown[0]);
@@ -152,7 +152,7 @@ namespace LpActionUI.Tests
                 ui.Get<CheckBox>("checkBox1").Checked = true;
                 ui.Get<CheckBox>("checkBox3").Checked = false;
                 served = ServeOnce(listener, Encoding.UTF8.GetBytes("moved"), url + "next");
-                shown = Ui.Dismiss(() => Ui.Call(ui.Panel, "btnBuilderExecute_Click", null, EventArgs.Empty));
+                shown = Ui.Dismiss(() => Ui.Click(ui.Panel, "btnBuilderExecute"));
                 served.Wait();
                 Assert.StartsWith("HTTP/1.1 302", Assert.Single(shown));
                 Assert.Contains("X-Test: yes", shown[0]);

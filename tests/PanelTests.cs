@@ -296,18 +296,18 @@ namespace LpActionUI.Tests
             {
                 void Add(string variable, string path)
                 {
-                    Ui.Call(ui.Panel, "llbAdd_LinkClicked", null, null);
+                    Link(ui, "llbAdd");
                     ui.Get<SelectVar>("svSaveVarName").VarName = variable;
                     ui.Get<TextBox>("tbXmlPath").Text = path;
-                    Ui.Dismiss(() => Ui.Call(ui.Panel, "btnSaveJsVar_Click", null, EventArgs.Empty));
+                    Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar"));
                 }
                 ui.Get<SelectVar>("svSourceVarName").VarName = "标题";
                 Add("名称", "/a/name");
                 Add("价格", "/a/price");
-                Ui.Call(ui.Panel, "llbAdd_LinkClicked", null, null);
+                Link(ui, "llbAdd");
                 ui.Get<SelectVar>("svSaveVarName").VarName = "名称";
                 ui.Get<TextBox>("tbXmlPath").Text = "/b";
-                Assert.Single(Ui.Dismiss(() => Ui.Call(ui.Panel, "btnSaveJsVar_Click", null, EventArgs.Empty)));
+                Assert.Single(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
                 ui.Save();
                 saved = ui.Single<XmlAction>();
                 Assert.Equal("标题", saved.SourceVarName);
