@@ -86,7 +86,6 @@ namespace LpActionUI
                 // are set; otherwise the panel keeps its designer default of hidden.
                 if (chbIsOutput.Checked && chbWaitComplete.Checked)
                 {
-                    chbIsOutput.Enabled = true;
                     plSave.Visible = true;
                     selectSaveOutputVar.VarName = action.SaveOutputVar;
                 }

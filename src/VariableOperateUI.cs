@@ -767,15 +767,7 @@ namespace LpActionUI
             // The first row cannot move up. Index -1 means nothing is selected.
             if (i > 0)
             {
-                object obj = this.lbOperates.SelectedItem;
-                lbOperates.SelectedIndexChanged -= this.lbOperates_SelectedIndexChanged;
-                this.lbOperates.Items.RemoveAt(this.lbOperates.SelectedIndex);
-                this.lbOperates.Items.Insert(i - 1, obj);
-                // The moved row stays selected; when it is the one shown, its pending edits go
-                // with it.
-                this.lbOperates.SelectedIndex = i - 1;
-                if (lastSelect == i) lastSelect = i - 1;
-                lbOperates.SelectedIndexChanged += this.lbOperates_SelectedIndexChanged;
+                MoveStep(i, i - 1);
             }
         }
 
@@ -787,14 +779,23 @@ namespace LpActionUI
             // later.
             if (i >= 0 && i < this.lbOperates.Items.Count - 1)
             {
-                object obj = this.lbOperates.SelectedItem;
-                lbOperates.SelectedIndexChanged -= this.lbOperates_SelectedIndexChanged;
-                this.lbOperates.Items.RemoveAt(this.lbOperates.SelectedIndex);
-                this.lbOperates.Items.Insert(i + 1, obj);
-                this.lbOperates.SelectedIndex = i + 1;
-                if (lastSelect == i) lastSelect = i + 1;
-                lbOperates.SelectedIndexChanged += this.lbOperates_SelectedIndexChanged;
+                MoveStep(i, i + 1);
             }
+        }
+
+        /// <summary>
+        /// Moves the selected row i to row to. The moved row stays selected; when it is the one
+        /// shown, its pending edits go with it.
+        /// </summary>
+        private void MoveStep(int i, int to)
+        {
+            object obj = this.lbOperates.SelectedItem;
+            lbOperates.SelectedIndexChanged -= this.lbOperates_SelectedIndexChanged;
+            this.lbOperates.Items.RemoveAt(i);
+            this.lbOperates.Items.Insert(to, obj);
+            this.lbOperates.SelectedIndex = to;
+            if (lastSelect == i) lastSelect = to;
+            lbOperates.SelectedIndexChanged += this.lbOperates_SelectedIndexChanged;
         }
 
         #endregion 数据处理
