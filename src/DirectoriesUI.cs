@@ -77,6 +77,7 @@ namespace LpActionUI
                     case DirectoryType.Create:
                     default: this.rbCreate.Checked = true; break;
                 }
+                base.LpAction = value;
             }
         }
 

@@ -21,8 +21,7 @@ namespace LpActionUI
             get
             {
                 DragDropEmulationAction action = base.LpAction as DragDropEmulationAction;
-                // Convert.ToInt32 throws on text it cannot parse; the key filter and the empty
-                // check in save keep ordinary input to digits only.
+                // Convert.ToInt32 throws on text it cannot parse; save checks each box first.
                 action.DragX = Convert.ToInt32(this.txtDragX.Text);
                 action.DragY = Convert.ToInt32(this.txtDragY.Text);
                 action.DropX = Convert.ToInt32(this.txtDropX.Text);
@@ -36,6 +35,7 @@ namespace LpActionUI
                 this.txtDragY.Text = action.DragY.ToString();
                 this.txtDropX.Text = action.DropX.ToString();
                 this.txtDropY.Text = action.DropY.ToString();
+                base.LpAction = value;
             }
         }
 
@@ -49,6 +49,14 @@ namespace LpActionUI
             if (this.txtDropX.Text.IsNullOrEmpty() || this.txtDropY.Text.IsNullOrEmpty())
             {
                 ExMessageBox.ShowTips("坐标值不能为空");
+                return;
+            }
+            // Pasted text gets past the key filter, and too many digits overflow an int.
+            int n;
+            if (!int.TryParse(this.txtDragX.Text, out n) || !int.TryParse(this.txtDragY.Text, out n)
+                || !int.TryParse(this.txtDropX.Text, out n) || !int.TryParse(this.txtDropY.Text, out n))
+            {
+                ExMessageBox.ShowTips("坐标值格式错误");
                 return;
             }
             this.SaveAction(this.tbStepName.Text.Trim(), this.LpAction);

@@ -70,6 +70,7 @@ namespace LpActionUI
                 Cylatra.UI.Text.ReplaceSelected(hlScriptStr, action.ScriptStr);
                 checkBox2.Checked = action.SaveResult;
                 selectVar1.VarName = action.SaveResultVar;
+                base.LpAction = value;
             }
         }
 

@@ -109,6 +109,7 @@ namespace LpActionUI
                 Cylatra.UI.Text.ReplaceSelected(hlParameters, action.Parameters);
                 hlExecutePath.Multiline = false;
                 #endregion
+                base.LpAction = value;
             }
         }          
         public override void btnSaveAction_Click(object sender, EventArgs e)
@@ -150,17 +151,19 @@ namespace LpActionUI
 
         private void hlExecutePath_DoubleClick(object sender, EventArgs e)
         {
-            OpenFileDialog od = new OpenFileDialog();
-            od.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
-            od.Title = "选择文件";
-            od.Filter = "全部文件(*.*)|*.*";
-            od.CheckPathExists = true;
-            if (od.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog od = new OpenFileDialog())
             {
-                // The box is cleared first because ReplaceSelected only replaces the selection, so
-                // the chosen file fully replaces the old path instead of being inserted into it.
-                hlExecutePath.Text = "";
-                Cylatra.UI.Text.ReplaceSelected(hlExecutePath, od.FileName);
+                od.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
+                od.Title = "选择文件";
+                od.Filter = "全部文件(*.*)|*.*";
+                od.CheckPathExists = true;
+                if (od.ShowDialog() == DialogResult.OK)
+                {
+                    // The box is cleared first because ReplaceSelected only replaces the selection, so
+                    // the chosen file fully replaces the old path instead of being inserted into it.
+                    hlExecutePath.Text = "";
+                    Cylatra.UI.Text.ReplaceSelected(hlExecutePath, od.FileName);
+                }
             }
         }
 

@@ -102,6 +102,7 @@ namespace LpActionUI
                 checkBox3.Checked = act.AllowAutoRedirect;
                 numericUpDown1.Value = (decimal)act.TimeOut;
                 checkBox1.Checked = act.IsHeadInfo;
+                base.LpAction = value;
             }
         }
 
@@ -112,7 +113,7 @@ namespace LpActionUI
                 hlBuilderRequestBody.BackColor = SystemColors.Window;
             }
             else
-                hlBuilderRequestBody.BackColor = hlBuilderRequestHeaders.Text.Length > 0
+                hlBuilderRequestBody.BackColor = hlBuilderRequestBody.Text.Length > 0
                     ? Color.Red
                     : SystemColors.Control;
         }
@@ -210,8 +211,8 @@ namespace LpActionUI
         }
 
         /// <summary>
-        /// Builds the request body bytes from the body text, inlining uploaded files; any read or
-        /// parse error is swallowed and the partial result is returned.
+        /// Builds the request body bytes from the body text, inlining uploaded files; a read or
+        /// parse error is passed on to the caller.
         /// </summary>
         private byte[] GetComposedUpload(string sUpload, Encoding oEncForText)
         {
@@ -236,7 +237,7 @@ namespace LpActionUI
                         nTextStart += nIndex - nTextStart;
                     }
                     // The file name starts after the first '*' following the marker; with no '*'
-                    // left, nIndex reaches the end and nothing is read.
+                    // left, nIndex reaches the end and the scan stops.
                     while (nIndex < sUpload.Length && '*' != sUpload[nIndex])
                     {
                         ++nIndex;
@@ -245,8 +246,8 @@ namespace LpActionUI
                     {
                         ++nIndex;
                         int nFNEnd = sUpload.IndexOf('*', nIndex);
-                        // If no closing '*' follows, nFNEnd is -1 and Substring throws; the catch
-                        // below then returns whatever bytes were written so far.
+                        // If no closing '*' follows, nFNEnd is -1 and Substring throws, and the
+                        // catch below passes that on.
                         string fn = sUpload.Substring(nIndex, nFNEnd - nIndex);
 
                         byte[] aFile = File.ReadAllBytes(fn);
@@ -265,6 +266,11 @@ namespace LpActionUI
                             nTextStart += 2;
                         }
                     }
+                    else
+                    {
+                        // With no '*' left the rest, marker included, is written as text below.
+                        break;
+                    }
                 }
                 // Text after the last marker is written here; with no markers at all, the whole
                 // input is encoded as plain text.
@@ -277,6 +283,9 @@ namespace LpActionUI
             }
             catch (Exception)
             {
+                // An unreadable file or a marker with no closing '*' fails the whole body, so the
+                // caller reports it instead of sending a truncated one.
+                throw;
             }
             return result.ToArray();
         }

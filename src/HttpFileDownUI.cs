@@ -106,6 +106,7 @@ namespace LpActionUI
                 Cylatra.UI.Text.ReplaceSelected(this.hlBaseDir, action.BaseDir);
                 Cylatra.UI.Text.ReplaceSelected(this.hlAuthUser, action.AuthUser);
                 Cylatra.UI.Text.ReplaceSelected(this.hlAuthPw, action.AuthPw);
+                base.LpAction = value;
             }
         }
 
@@ -171,13 +172,14 @@ namespace LpActionUI
         /// </summary>
         private void hlBaseDir_DoubleClick(object sender, EventArgs e)
         {
-            FolderBrowserDialog fd = new FolderBrowserDialog();
-
-            if (fd.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog fd = new FolderBrowserDialog())
             {
-                // The chosen path replaces only the selected text, so existing variable tokens
-                // around the caret are kept.
-                Cylatra.UI.Text.ReplaceSelected(hlBaseDir, fd.SelectedPath);
+                if (fd.ShowDialog() == DialogResult.OK)
+                {
+                    // The chosen path replaces only the selected text, so existing variable tokens
+                    // around the caret are kept.
+                    Cylatra.UI.Text.ReplaceSelected(hlBaseDir, fd.SelectedPath);
+                }
             }
         }
         #endregion

@@ -119,18 +119,19 @@ cookie: {-sys.cookie-}";
                 checkBox3.Checked = action.AllowAutoRedirect;
                 numericUpDown1.Value = action.TimeOut;
                 checkBox1.Checked = action.IsHeadInfo;
+                base.LpAction = value;
             }
         }
 
         private void cbxBuilderMethod_TextChanged(object sender, EventArgs e)
         {
             // POST gets a normal writable background. For any other method, the body box is shown
-            // red when the header box has text, and grey when it is empty.
+            // red when it has text, which is not sent, and grey when it is empty.
             if (cbxBuilderMethod.Text.Trim().ToUpperInvariant() == "POST")
                 hlBuilderRequestBody.BackColor = Color.FromKnownColor(KnownColor.Window);
             else
                 hlBuilderRequestBody.BackColor =
-                    hlBuilderRequestHeaders.Text.Length > 0
+                    hlBuilderRequestBody.Text.Length > 0
                         ? Color.Red
                         : Color.FromKnownColor(KnownColor.Control);
         }
@@ -307,6 +308,8 @@ cookie: {-sys.cookie-}";
                         else
                             iLastWrittenIndex += 2;//increment to the char after the tag
                     }
+                    else
+                        break; // no '*' follows: the rest, tag included, is written as text below
                 }
                 // Any text after the last tag, or the whole string when it has no tag, is written
                 // here.
@@ -319,9 +322,10 @@ cookie: {-sys.cookie-}";
             }
             catch (Exception)
             {
+                // An unreadable file or a tag with no closing '*' fails the whole body, so the
+                // caller reports it instead of sending a truncated one.
+                throw;
             }
-            // If an exception is caught, such as an unreadable file, the bytes written before it
-            // are still returned.
             return m.ToArray();
         }
         #endregion

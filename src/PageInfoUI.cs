@@ -47,7 +47,7 @@ namespace LpActionUI
 
 
                 // Keys are variable names. Dictionary.Add throws ArgumentException if two ticked
-                // items use the same variable, so each item needs a distinct name.
+                // items use the same variable, so save refuses a name used twice.
                 if (cbPageUrl.Checked && !svPageUrl.VarName.IsNullOrEmpty())
                     act.PageExtractDic
                         .Add(svPageUrl.VarName, PageInfoType.PageUrl);
@@ -120,6 +120,7 @@ namespace LpActionUI
                     }
                 }
 
+                base.LpAction = value;
             }
         }
 
@@ -132,7 +133,7 @@ namespace LpActionUI
 
         /// <summary>
         /// Checks run in order: at least one box must be ticked, then each ticked box needs a
-        /// variable name. The first failure shows an error and returns without saving.
+        /// variable name of its own. The first failure shows an error and returns without saving.
         /// </summary>
         public override void btnSaveAction_Click(object sender, EventArgs e)
         {
@@ -177,6 +178,22 @@ namespace LpActionUI
             {
                 ExMessageBox.ShowError("保存的变量名不能为空");
                 return;
+            }
+
+            // The names are the dictionary's keys, so two ticked boxes may not share one.
+            _varList.Clear();
+            CheckBox[] boxes = { cbPageUrl, cbRefer, cbTitle, cbHtml, cbCookie, cbUserAgent };
+            SelectVar[] names = { svPageUrl, svRefer, svTitle, svHtml, svCookie, svUserAgent };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                if (!boxes[i].Checked)
+                    continue;
+                if (_varList.Contains(names[i].VarName))
+                {
+                    ExMessageBox.ShowError("保存的变量名不能重复");
+                    return;
+                }
+                _varList.Add(names[i].VarName);
             }
 
             // Every ticked box has passed its name check here, so the getter includes all of them.

@@ -5,8 +5,7 @@ using LpSdk;
 namespace LpActionUI
 {
     /// <summary>
-    /// Settings panel for TrimListAction; only the variable picker and the five option checkboxes
-    /// reach the action.
+    /// Settings panel for TrimListAction.
     /// </summary>
     public class TrimListUI : ILpActionUI
     {
@@ -43,14 +42,14 @@ namespace LpActionUI
             InitializeComponent();
             // The picker offers only list variables, since the trim options work on list entries.
             svVarName.ShowVar(false, true, false);
+            // The order is chosen only when sorting is ticked.
+            ckbIsSort.CheckedChanged += (s, e) => rbListSortAsc.Enabled = rbListSortDesc.Enabled = ckbIsSort.Checked;
         }
 
         public override ILpAction LpAction
         {
             get 
             {
-                // The sort, content filter and save-to-new-variable controls are not read here, so
-                // their values never reach the action.
                 return new TrimListAction
                 {
                     TrimEmpty = cbTrimEmpty.Checked,
@@ -58,7 +57,13 @@ namespace LpActionUI
                     TrimRepeat = cbTrimRepeat.Checked,
                     TrimStart = cbTrimStart.Checked,
                     EmptyList = cbEmptyList.Checked,
-                    VarName = svVarName.VarName
+                    VarName = svVarName.VarName,
+                    IsSort = ckbIsSort.Checked,
+                    SortDesc = rbListSortDesc.Checked,
+                    ContentMust = txtLabelContentMust.Text,
+                    ContentForbid = txtLabelContentForbid.Text,
+                    SaveToNewVar = checkBox10.Checked,
+                    NewVarName = selectVar1.VarName
                 };
             }
             set
@@ -74,6 +79,13 @@ namespace LpActionUI
                             cbTrimEnd.Checked = action.TrimEnd;
                             cbTrimRepeat.Checked = action.TrimRepeat;
                             cbTrimStart.Checked = action.TrimStart;
+                            ckbIsSort.Checked = action.IsSort;
+                            rbListSortDesc.Checked = action.SortDesc;
+                            rbListSortAsc.Checked = !action.SortDesc;
+                            txtLabelContentMust.Text = action.ContentMust;
+                            txtLabelContentForbid.Text = action.ContentForbid;
+                            checkBox10.Checked = action.SaveToNewVar;
+                            selectVar1.VarName = action.NewVarName;
             }
         }
 

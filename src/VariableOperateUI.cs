@@ -103,6 +103,7 @@ namespace LpActionUI
                 }
                 txtRandomInsertFilterSrcFile.Multiline = false;
                 tbRandomInsertFilterBeHind.Multiline = false;
+                base.LpAction = value;
             }
         }
         #endregion 变量处理
@@ -1077,16 +1078,18 @@ namespace LpActionUI
 
         private void btnDlgOpenFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Filter = "txt|*.txt|任意文件|*.*";
-            if (ofd.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                // The program's base directory is replaced by a placeholder so the stored path
-                // does not depend on the install location. For example, with base directory
-                // C:\Tool\, the file C:\Tool\words.txt is stored as [软件运行目录]words.txt. Paths
-                // outside that directory, or with different letter case, stay unchanged because
-                // string.Replace is ordinal and case-sensitive.
-                Lv.UI.Text.ReplaceSelected(this.txtRandomInsertFilterSrcFile, ofd.FileName.Replace(AppDomain.CurrentDomain.BaseDirectory,"[软件运行目录]"));
+                ofd.Filter = "txt|*.txt|任意文件|*.*";
+                if (ofd.ShowDialog() == DialogResult.OK)
+                {
+                    // The program's base directory is replaced by a placeholder so the stored path
+                    // does not depend on the install location. For example, with base directory
+                    // C:\Tool\, the file C:\Tool\words.txt is stored as [软件运行目录]words.txt. Paths
+                    // outside that directory, or with different letter case, stay unchanged because
+                    // string.Replace is ordinal and case-sensitive.
+                    Lv.UI.Text.ReplaceSelected(this.txtRandomInsertFilterSrcFile, ofd.FileName.Replace(AppDomain.CurrentDomain.BaseDirectory,"[软件运行目录]"));
+                }
             }
         }
 

@@ -392,6 +392,10 @@ namespace LpActionUI
 
         private void llbDelete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            // Deleting the row under edit puts the save button back into add mode, so it edits
+            // no row that is gone.
+            if (this.btnSaveJsVar.Tag == this.lsvXmlList.SelectedItems[0])
+                this.llbAdd_LinkClicked(null, null);
             this.lsvXmlList.SelectedItems[0].Remove();
             // The removed row was the selection, so edit and delete stay off until another row is
             // picked.

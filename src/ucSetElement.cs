@@ -549,8 +549,9 @@ namespace LpActionUI
                 bool st = false;
                 foreach (DataGridViewRow row1 in dataGridView2.Rows)
                 {
-                    // A row already holding this value in its Value column is not added twice.
-                    if (row1.Cells[1].Value.ToString() == AttributeName)
+                    // A row already holding this value in its Value column is not added twice; a
+                    // cleared Value cell holds null.
+                    if (row1.Cells[1].Value?.ToString() == AttributeName)
                     {
                         st = true;
                         break;

@@ -176,8 +176,14 @@ namespace LpActionUI.Tests
                 var grid = Ui.Shown<DataGridView>(editor, "dataGridView2");
                 Assert.Equal("id=q", Assert.Single(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[1].Value)));
                 GeckoFxHelper.SelectElement(element);
-                Assert.Equal(new[] { "id=\"q\"", "class='box'" },
-                    Ui.Shown<DataGridView>(editor, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                var picked = Ui.Shown<DataGridView>(editor, "dataGridView1");
+                Assert.Equal(new[] { "id=\"q\"", "class='box'" }, picked.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                // A row with no value, as a loaded attribute test without one shows, then a picked
+                // attribute moved right.
+                grid.Rows.Add("disabled", null, "相等", 0);
+                picked.Rows[1].Selected = true;
+                Ui.Click(editor, "btnRightMove");
+                Assert.Equal("outerHtml=class='box'", grid.Rows[2].Cells[0].Value + "=" + grid.Rows[2].Cells[1].Value);
 
                 Ui.Shown<RadioButton>(editor, "rbHtmlSouce").Checked = true;
                 GeckoFxHelper.SelectElement(element);

@@ -117,7 +117,7 @@ namespace LpActionUI.Tests
         }
 
         [Fact]
-        public void TestSubmitPostsIncludedFileInChosenEncoding()
+        public void TestSubmitPostsIncludedFileInChosenEncodingAndATagWithoutFileAsText()
         {
             Encoding gbk = Encoding.GetEncoding("GBK");
             string file = Path.GetTempFileName();
@@ -133,6 +133,11 @@ namespace LpActionUI.Tests
                 Assert.StartsWith("HTTP/1.1 200", Assert.Single(shown));
                 Assert.EndsWith("收到", shown[0]);
                 Assert.True(ui.Get<Button>("btnBuilderExecute").Enabled);
+
+                ui.Get<Lv.UI.HightLight>("hlBuilderRequestBody").Text = "名称=<@INCLUDE 尾";
+                served = ServeOnce(listener, gbk.GetBytes("收到"));
+                Ui.Dismiss(() => Ui.Click(ui.Panel, "btnBuilderExecute"));
+                Assert.Equal(gbk.GetBytes("名称=<@INCLUDE 尾"), served.Result.Item2);
             }
             File.Delete(file);
         }
@@ -222,15 +227,28 @@ namespace LpActionUI.Tests
                 ui.Get<SelectVar>("svVarName").VarName = "链接列表";
                 ui.Get<CheckBox>("cbTrimRepeat").Checked = true;
                 ui.Get<CheckBox>("cbTrimStart").Checked = true;
+                ui.Get<CheckBox>("ckbIsSort").Checked = true;
+                var desc = ui.Get<RadioButton>("rbListSortDesc");
+                Assert.True(desc.Enabled);
+                desc.Checked = true;
+                ui.Get<Lv.UI.HightLight>("txtLabelContentMust").Text = "a|b";
+                ui.Get<Lv.UI.HightLight>("txtLabelContentForbid").Text = "c";
+                ui.Get<CheckBox>("checkBox10").Checked = true;
+                ui.Get<SelectVar>("selectVar1").VarName = "新列表";
                 ui.Save();
                 saved = ui.Single<TrimListAction>();
                 Assert.Equal("链接列表", saved.VarName);
                 Assert.True(saved.TrimRepeat && saved.TrimStart && !saved.TrimEnd);
+                Assert.True(saved.IsSort && saved.SortDesc && saved.SaveToNewVar);
+                Assert.Equal("a|b|c|新列表", string.Join("|", saved.ContentMust, saved.ContentForbid, saved.NewVarName));
             }
             using (var ui = new Ui<TrimListUI>(saved))
             {
                 Assert.True(ui.Get<CheckBox>("cbTrimRepeat").Checked);
                 Assert.Equal("链接列表", ui.Get<SelectVar>("svVarName").VarName);
+                Assert.True(ui.Get<RadioButton>("rbListSortDesc").Checked && ui.Get<CheckBox>("checkBox10").Checked);
+                Assert.Equal("a|b", ui.Get<Lv.UI.HightLight>("txtLabelContentMust").Text);
+                Assert.Equal("新列表", ui.Get<SelectVar>("selectVar1").VarName);
             }
         }
     }

@@ -245,7 +245,7 @@ namespace LpActionUI.Tests
         }
 
         [Fact]
-        public void PageInfoRefusesNothingTickedAndTickedWithoutVariable()
+        public void PageInfoRefusesNothingTickedTickedWithoutVariableAndOneVariableTwice()
         {
             using (var ui = new Ui<PageInfoUI>(new PageInfoAction()))
             {
@@ -253,6 +253,8 @@ namespace LpActionUI.Tests
                 ui.Get<CheckBox>("cbCookie").Checked = true;
                 ui.Get<CheckBox>("cbHtml").Checked = true;
                 ui.Get<SelectVar>("svCookie").VarName = "标题";
+                Assert.Equal(1, ui.Save());
+                ui.Get<SelectVar>("svHtml").VarName = "标题";
                 Assert.Equal(1, ui.Save());
                 Assert.Empty(ui.Saved);
                 ui.Get<SelectVar>("svHtml").VarName = "源码";
@@ -325,7 +327,7 @@ namespace LpActionUI.Tests
         }
 
         [Fact]
-        public void XmlEditUpdatesTheRowUnderEditWhateverIsSelected()
+        public void XmlEditUpdatesTheRowUnderEditWhateverIsSelectedAndDeletingItAddsAgain()
         {
             var action = new XmlAction { SourceVarName = "标题" };
             action.XmlList.Add(new XmlType("名称", "/a/name", ""));
@@ -341,8 +343,13 @@ namespace LpActionUI.Tests
                 rows.Items[1].Selected = true;
                 ui.Get<TextBox>("tbAttributeName").Text = "id";
                 Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
+                Link(ui, "llbEdit");
+                Link(ui, "llbDelete");
+                ui.Get<SelectVar>("svSaveVarName").VarName = "库存";
+                ui.Get<TextBox>("tbXmlPath").Text = "/a/stock";
+                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
                 ui.Save();
-                Assert.Equal(new[] { "名称=/b/name@id", "价格=/a/price@" },
+                Assert.Equal(new[] { "名称=/b/name@id", "库存=/a/stock@" },
                     ui.Single<XmlAction>().XmlList.Select(x => x.SaveVarName + "=" + x.XmlPath + "@" + x.AttributeName));
             }
         }

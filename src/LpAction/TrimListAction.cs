@@ -3,7 +3,8 @@ using LpSdk;
 namespace LpAction
 {
     /// <summary>
-    /// Trims the entries of a list variable, or empties it.
+    /// Trims, sorts or filters the entries of a list variable, or empties it; the result may go
+    /// to a new variable.
     /// </summary>
     public class TrimListAction : ILpAction
     {
@@ -13,5 +14,11 @@ namespace LpAction
         public bool TrimStart { get; set; }
         public bool EmptyList { get; set; }
         public string VarName { get; set; }
+        public bool IsSort { get; set; }
+        public bool SortDesc { get; set; }
+        public string ContentMust { get; set; }
+        public string ContentForbid { get; set; }
+        public bool SaveToNewVar { get; set; }
+        public string NewVarName { get; set; }
     }
 }

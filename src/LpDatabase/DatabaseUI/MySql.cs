@@ -82,9 +82,10 @@ namespace LpDatabase.DatabaseUI
 			btnMysqlTestConnect.Enabled=false;
 			// Connects to information_schema so databases can be listed before one is chosen.
 			string scon=Cylatra.Database.Static.MysqlConn(mysqlHost.Text,mysqlUser.Text,mysqlPassword.Text,"information_schema",cbxDataBaseEncoding.Text,mysqlPort.Text);
+			Cylatra.Database.MySql MysqlDbOperator = null;
 			try 
 			{
-				Cylatra.Database.MySql MysqlDbOperator = new Cylatra.Database.MySql(scon);
+				MysqlDbOperator = new Cylatra.Database.MySql(scon);
 				MysqlDbOperator.Open();
 				if(MysqlDbOperator.Connection.State == ConnectionState.Open)
 				{
@@ -118,6 +119,10 @@ namespace LpDatabase.DatabaseUI
 			{
 				MessageBox.Show("连接到数据库服务器发生以下错误: " + ee.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}			
+			finally
+			{
+				if (MysqlDbOperator != null) MysqlDbOperator.Close();
+			}
 			
 			// The catch does not return, so the button is restored after success and failure
 			// alike.
@@ -334,11 +339,12 @@ namespace LpDatabase.DatabaseUI
 			//创建新Mysql数据库
 			string ss =GetMysqlConnStr();
 			if (ss == "") return;
-			// Re-enables the button GetMysqlConnStr disabled, since this path skips the restore
+			// Restores the button GetMysqlConnStr disabled, since this path skips the restore
 			// below.
 			if (!MysqlIsConnected)
 			{
 				MessageBox.Show("请先获取数据库列表,获取成功后再使用此功能","注意",MessageBoxButtons.OK,MessageBoxIcon.Information);
+				btnMysqlTestConnect.Cursor=Cursors.Arrow;
 				btnMysqlTestConnect.Enabled=true;
 			}
 			else
@@ -350,9 +356,10 @@ namespace LpDatabase.DatabaseUI
 				{
 					string nDb=frmNew.Database;
 					//创建数据库
+					Cylatra.Database.MySql opr = null;
 					try 
 					{
-						Cylatra.Database.MySql opr = new Cylatra.Database.MySql(ss);
+						opr = new Cylatra.Database.MySql(ss);
 						opr.Open();
 						if(opr.Connection.State == ConnectionState.Open)
 						{
@@ -379,6 +386,10 @@ namespace LpDatabase.DatabaseUI
 					catch(Exception ee)
 					{
 						MessageBox.Show("连接到数据库服务器发生以下错误: " + ee.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					}
+					finally
+					{
+						if (opr != null) opr.Close();
 					}
 				}
 				this.btnMysqlTestConnect.Cursor=Cursors.Arrow;
