@@ -550,7 +550,7 @@ namespace LpActionUI
                 foreach (DataGridViewRow row1 in dataGridView2.Rows)
                 {
                     // A row already holding this value in its Value column is not added twice; a
-                    // cleared Value cell holds null.
+                    // loaded test without a value leaves its cell null.
                     if (row1.Cells[1].Value?.ToString() == AttributeName)
                     {
                         st = true;
