@@ -81,7 +81,6 @@ namespace LpActionUI
                             cbTrimStart.Checked = action.TrimStart;
                             ckbIsSort.Checked = action.IsSort;
                             rbListSortDesc.Checked = action.SortDesc;
-                            rbListSortAsc.Checked = !action.SortDesc;
                             txtLabelContentMust.Text = action.ContentMust;
                             txtLabelContentForbid.Text = action.ContentForbid;
                             checkBox10.Checked = action.SaveToNewVar;

@@ -43,14 +43,13 @@ namespace LpSdk
         }
 
         /// <summary>
-        /// The host's call: the action is stored as base.LpAction before the panel's own setter
-        /// loads it into the controls.
+        /// The host's call: the panel's setter loads the action into the controls and keeps it as
+        /// base.LpAction for the getter.
         /// </summary>
         public void LoadAction(string stepName, ILpAction action, List<VariableInfo> variableList)
         {
             this.VariableList = variableList;
             this.tbStepName.Text = stepName;
-            _lpAction = action;
             this.LpAction = action;
         }
 
