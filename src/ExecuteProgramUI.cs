@@ -67,8 +67,8 @@ namespace LpActionUI
                 if (action.WaitComplete && action.IsOutput)
                 { 
                     // Saving output requires waiting for completion, matching the save check and
-                    // plWait_CheckedChanged, which clears the output option whenever waiting is
-                    // turned off.
+                    // chbWaitComplete_CheckedChanged, which clears the output option whenever
+                    // waiting is turned off.
                     action.SaveOutputVar = selectSaveOutputVar.Text;
                 }
 
@@ -78,7 +78,8 @@ namespace LpActionUI
             {
                 ExecuteProgramAction action = (ExecuteProgramAction)value;
                 chbWaitComplete.Checked = action.WaitComplete;
-                // As plWait_CheckedChanged does, which loading an already ticked box does not raise.
+                // As chbWaitComplete_CheckedChanged does, which loading an already ticked box does
+                // not raise.
                 chbIsOutput.Enabled = chbWaitComplete.Checked;
                 chbIsOutput.Checked = action.IsOutput;
 
@@ -139,7 +140,7 @@ namespace LpActionUI
             Cylatra.UI.Text.ReplaceSelected(this.hlExecutePath, "[软件运行目录]");
         }
 
-        private void plWait_CheckedChanged(object sender, EventArgs e)
+        private void chbWaitComplete_CheckedChanged(object sender, EventArgs e)
         {
             plWait.Visible = chbWaitComplete.Checked;
             // Output capture depends on waiting, so turning waiting off both disables and clears
@@ -302,7 +303,7 @@ namespace LpActionUI
             this.chbWaitComplete.TabIndex = 88;
             this.chbWaitComplete.Text = "等待进程执行完成";
             this.chbWaitComplete.UseVisualStyleBackColor = true;
-            this.chbWaitComplete.CheckedChanged += new System.EventHandler(this.plWait_CheckedChanged);
+            this.chbWaitComplete.CheckedChanged += new System.EventHandler(this.chbWaitComplete_CheckedChanged);
             // 
             // plWait
             // 

@@ -118,7 +118,7 @@ namespace LpActionUI
                     : SystemColors.Control;
         }
 
-        private void cbxBuilderURL_TextChanged(object sender, EventArgs e)
+        private void hlBuilderURL_TextChanged(object sender, EventArgs e)
         {
             if (hlBuilderURL.Text.Length < 1)
             {
@@ -132,7 +132,7 @@ namespace LpActionUI
                 hlBuilderURL.BackColor = SystemColors.Window;
         }
 
-        private void cbxBuilderURL_KeyDown(object sender, KeyEventArgs e)
+        private void hlBuilderURL_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData == (Keys.A | Keys.Control))
             {
@@ -152,7 +152,7 @@ namespace LpActionUI
             }
         }
 
-        private void cbxBuilderURL_KeyPress(object sender, KeyPressEventArgs e)
+        private void hlBuilderURL_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter triggers the test button instead of inserting a newline.
             if (e.KeyChar == '\r')
@@ -628,9 +628,9 @@ namespace LpActionUI
             this.hlBuilderURL.TabIndex = 182;
             this.hlBuilderURL.Text = "";
             this.hlBuilderURL.TransferedStrs = "";
-            this.hlBuilderURL.TextChanged += new System.EventHandler(this.cbxBuilderURL_TextChanged);
-            this.hlBuilderURL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbxBuilderURL_KeyDown);
-            this.hlBuilderURL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cbxBuilderURL_KeyPress);
+            this.hlBuilderURL.TextChanged += new System.EventHandler(this.hlBuilderURL_TextChanged);
+            this.hlBuilderURL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.hlBuilderURL_KeyDown);
+            this.hlBuilderURL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.hlBuilderURL_KeyPress);
             // 
             // hlBuilderRequestBody
             // 

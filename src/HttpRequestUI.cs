@@ -135,7 +135,7 @@ cookie: {-sys.cookie-}";
                         ? Color.Red
                         : Color.FromKnownColor(KnownColor.Control);
         }
-        private void cbxBuilderURL_TextChanged(object sender, EventArgs e)
+        private void hlBuilderURL_TextChanged(object sender, EventArgs e)
         {
             // An empty address is shown red, and so is one that contains a space or a tab.
             // Anything else gets the normal background.
@@ -150,7 +150,7 @@ cookie: {-sys.cookie-}";
             }
         }
 
-        private void cbxBuilderURL_KeyDown(object sender, KeyEventArgs e)
+        private void hlBuilderURL_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData == (Keys.A | Keys.Control))
             {
@@ -179,7 +179,7 @@ cookie: {-sys.cookie-}";
             }
         }
 
-        private void cbxBuilderURL_KeyPress(object sender, KeyPressEventArgs e)
+        private void hlBuilderURL_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter is consumed here so that it does not insert a line break in the address, and
             // it triggers the test button instead.
@@ -650,9 +650,9 @@ cookie: {-sys.cookie-}";
             this.hlBuilderURL.TabIndex = 182;
             this.hlBuilderURL.Text = "";
             this.hlBuilderURL.TransferedStrs = "";
-            this.hlBuilderURL.TextChanged += new System.EventHandler(this.cbxBuilderURL_TextChanged);
-            this.hlBuilderURL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbxBuilderURL_KeyDown);
-            this.hlBuilderURL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cbxBuilderURL_KeyPress);
+            this.hlBuilderURL.TextChanged += new System.EventHandler(this.hlBuilderURL_TextChanged);
+            this.hlBuilderURL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.hlBuilderURL_KeyDown);
+            this.hlBuilderURL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.hlBuilderURL_KeyPress);
             // 
             // hlBuilderRequestBody
             // 

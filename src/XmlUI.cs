@@ -23,7 +23,7 @@ namespace LpActionUI
         private System.Windows.Forms.LinkLabel llbDelete;
         private System.Windows.Forms.LinkLabel llbEdit;
         private System.Windows.Forms.LinkLabel llbAdd;
-        private System.Windows.Forms.Button btnSaveJsVar;
+        private System.Windows.Forms.Button btnSaveXmlVar;
         private System.Windows.Forms.TextBox tbXmlPath;
         private LpSdk.SelectVar svSaveVarName;
         private System.Windows.Forms.ColumnHeader chVarName;
@@ -58,7 +58,7 @@ namespace LpActionUI
             this.label3 = new System.Windows.Forms.Label();
             this.svSaveVarName = new LpSdk.SelectVar();
             this.tbXmlPath = new System.Windows.Forms.TextBox();
-            this.btnSaveJsVar = new System.Windows.Forms.Button();
+            this.btnSaveXmlVar = new System.Windows.Forms.Button();
             this.llbAdd = new System.Windows.Forms.LinkLabel();
             this.llbEdit = new System.Windows.Forms.LinkLabel();
             this.llbDelete = new System.Windows.Forms.LinkLabel();
@@ -87,7 +87,7 @@ namespace LpActionUI
             this.scPipeUI.Panel1.Controls.Add(this.tbAttributeName);
             this.scPipeUI.Panel1.Controls.Add(this.tbXmlPath);
             this.scPipeUI.Panel1.Controls.Add(this.svSourceVarName);
-            this.scPipeUI.Panel1.Controls.Add(this.btnSaveJsVar);
+            this.scPipeUI.Panel1.Controls.Add(this.btnSaveXmlVar);
             this.scPipeUI.Panel1.Controls.Add(this.llbEdit);
             this.scPipeUI.Panel1.Controls.Add(this.llbAdd);
             this.scPipeUI.Panel1.Controls.Add(this.lsvXmlList);
@@ -104,8 +104,8 @@ namespace LpActionUI
             this.lsvXmlList.TabIndex = 0;
             this.lsvXmlList.UseCompatibleStateImageBehavior = false;
             this.lsvXmlList.View = System.Windows.Forms.View.Details;
-            this.lsvXmlList.SelectedIndexChanged += new System.EventHandler(this.lsvJsVarList_SelectedIndexChanged);
-            this.lsvXmlList.DoubleClick += new System.EventHandler(this.lsvJsVarList_DoubleClick);
+            this.lsvXmlList.SelectedIndexChanged += new System.EventHandler(this.lsvXmlList_SelectedIndexChanged);
+            this.lsvXmlList.DoubleClick += new System.EventHandler(this.lsvXmlList_DoubleClick);
             // 
             // chVarName
             // 
@@ -175,15 +175,15 @@ namespace LpActionUI
 
             this.tbXmlPath.TabIndex = 5;
             // 
-            // btnSaveJsVar
+            // btnSaveXmlVar
             // 
-            this.btnSaveJsVar.Location = new System.Drawing.Point(370, 183);
-            this.btnSaveJsVar.Name = "btnSaveJsVar";
-            this.btnSaveJsVar.Size = new System.Drawing.Size(75, 23);
-            this.btnSaveJsVar.TabIndex = 6;
-            this.btnSaveJsVar.Text = "保存";
-            this.btnSaveJsVar.UseVisualStyleBackColor = true;
-            this.btnSaveJsVar.Click += new System.EventHandler(this.btnSaveJsVar_Click);
+            this.btnSaveXmlVar.Location = new System.Drawing.Point(370, 183);
+            this.btnSaveXmlVar.Name = "btnSaveXmlVar";
+            this.btnSaveXmlVar.Size = new System.Drawing.Size(75, 23);
+            this.btnSaveXmlVar.TabIndex = 6;
+            this.btnSaveXmlVar.Text = "保存";
+            this.btnSaveXmlVar.UseVisualStyleBackColor = true;
+            this.btnSaveXmlVar.Click += new System.EventHandler(this.btnSaveXmlVar_Click);
             // 
             // llbAdd
             // 
@@ -303,7 +303,7 @@ namespace LpActionUI
             }
         }
 
-        private void btnSaveJsVar_Click(object sender, EventArgs e)
+        private void btnSaveXmlVar_Click(object sender, EventArgs e)
         {
             // The attribute name is optional, so only the path and both variable names are
             // required.
@@ -332,7 +332,7 @@ namespace LpActionUI
             ListViewItem item;
             // A null Tag means add mode. Any row in Tag means edit mode, and that branch edits
             // the row in Tag.
-            if (this.btnSaveJsVar.Tag == null)//添加
+            if (this.btnSaveXmlVar.Tag == null)//添加
             {
                 if (xmlVars.ContainsKey(this.svSaveVarName.VarName))
                 {
@@ -346,14 +346,14 @@ namespace LpActionUI
                 this.lsvXmlList.Items.Add(item);
                 // After adding, switch to edit mode on the new row and select it. A second click
                 // then updates that row instead of adding a duplicate.
-                this.btnSaveJsVar.Tag = item;
+                this.btnSaveXmlVar.Tag = item;
                 item.Selected = true;
                 this.llbStatus.Text = "当前状态：编辑";
-                this.btnSaveJsVar.Text = "修改";
+                this.btnSaveXmlVar.Text = "修改";
             }
             else
             {
-                item = (ListViewItem)this.btnSaveJsVar.Tag;
+                item = (ListViewItem)this.btnSaveXmlVar.Tag;
                 // A name already held by this same row is allowed, so a row can be saved again
                 // without renaming it.
                 if (xmlVars.ContainsKey(this.svSaveVarName.VarName) && xmlVars[this.svSaveVarName.VarName] != item)
@@ -371,30 +371,30 @@ namespace LpActionUI
         private void llbAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Clearing Tag puts the save button back into add mode.
-            this.btnSaveJsVar.Tag = null;
+            this.btnSaveXmlVar.Tag = null;
             this.tbXmlPath.Clear();
             this.svSaveVarName.VarName = "";
             this.tbAttributeName.Text = "";
             this.llbStatus.Text = "当前状态：添加";
-            this.btnSaveJsVar.Text = "添加";
+            this.btnSaveXmlVar.Text = "添加";
         }
 
         private void llbEdit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ListViewItem item = this.lsvXmlList.SelectedItems[0];
-            this.btnSaveJsVar.Tag = item;
+            this.btnSaveXmlVar.Tag = item;
             this.tbXmlPath.Text = item.SubItems[1].Text;
             this.svSaveVarName.VarName = item.Text;
             this.tbAttributeName.Text = item.SubItems[2].Text;
             this.llbStatus.Text = "当前状态：编辑";
-            this.btnSaveJsVar.Text = "修改";
+            this.btnSaveXmlVar.Text = "修改";
         }
 
         private void llbDelete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Deleting the row under edit puts the save button back into add mode, so it edits
             // no row that is gone.
-            if (this.btnSaveJsVar.Tag == this.lsvXmlList.SelectedItems[0])
+            if (this.btnSaveXmlVar.Tag == this.lsvXmlList.SelectedItems[0])
                 this.llbAdd_LinkClicked(null, null);
             this.lsvXmlList.SelectedItems[0].Remove();
             // The removed row was the selection, so edit and delete stay off until another row is
@@ -402,12 +402,12 @@ namespace LpActionUI
             this.llbDelete.Enabled = this.llbEdit.Enabled = false;
         }
 
-        private void lsvJsVarList_SelectedIndexChanged(object sender, EventArgs e)
+        private void lsvXmlList_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.llbEdit.Enabled = this.llbDelete.Enabled = this.lsvXmlList.SelectedItems.Count > 0 ? true : false;
         }
 
-        private void lsvJsVarList_DoubleClick(object sender, EventArgs e)
+        private void lsvXmlList_DoubleClick(object sender, EventArgs e)
         {
             // Edit reads only the first selected row, so it opens only when exactly one row is
             // selected.

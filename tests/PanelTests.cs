@@ -301,7 +301,7 @@ namespace LpActionUI.Tests
                     Link(ui, "llbAdd");
                     ui.Get<SelectVar>("svSaveVarName").VarName = variable;
                     ui.Get<TextBox>("tbXmlPath").Text = path;
-                    Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar"));
+                    Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveXmlVar"));
                 }
                 ui.Get<SelectVar>("svSourceVarName").VarName = "标题";
                 Add("名称", "/a/name");
@@ -309,7 +309,7 @@ namespace LpActionUI.Tests
                 Link(ui, "llbAdd");
                 ui.Get<SelectVar>("svSaveVarName").VarName = "名称";
                 ui.Get<TextBox>("tbXmlPath").Text = "/b";
-                Assert.Single(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
+                Assert.Single(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveXmlVar")));
                 ui.Save();
                 saved = ui.Single<XmlAction>();
                 Assert.Equal("标题", saved.SourceVarName);
@@ -339,15 +339,15 @@ namespace LpActionUI.Tests
                 Link(ui, "llbEdit");
                 rows.SelectedItems.Clear();
                 ui.Get<TextBox>("tbXmlPath").Text = "/b/name";
-                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
+                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveXmlVar")));
                 rows.Items[1].Selected = true;
                 ui.Get<TextBox>("tbAttributeName").Text = "id";
-                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
+                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveXmlVar")));
                 Link(ui, "llbEdit");
                 Link(ui, "llbDelete");
                 ui.Get<SelectVar>("svSaveVarName").VarName = "库存";
                 ui.Get<TextBox>("tbXmlPath").Text = "/a/stock";
-                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveJsVar")));
+                Assert.Empty(Ui.Dismiss(() => Ui.Click(ui.Panel, "btnSaveXmlVar")));
                 ui.Save();
                 Assert.Equal(new[] { "名称=/b/name@id", "库存=/a/stock@" },
                     ui.Single<XmlAction>().XmlList.Select(x => x.SaveVarName + "=" + x.XmlPath + "@" + x.AttributeName));
