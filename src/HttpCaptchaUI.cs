@@ -411,12 +411,12 @@ namespace LpActionUI
                     // another class key that is checked once more.
                     if (string.IsNullOrEmpty(result))
                     {
-                        string sCLSID = (string)rkey.GetValue("");
-                        if (!string.IsNullOrEmpty(sCLSID))
+                        string sClassType = (string)rkey.GetValue("");
+                        if (!string.IsNullOrEmpty(sClassType))
                         {
                             Microsoft.Win32.RegistryKey rkey2 =
                                 Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(
-                                sCLSID, false);
+                                sClassType, false);
                             if (rkey2 != null)
                             {
                                 result = (string)rkey2.GetValue("Content Type");

@@ -625,10 +625,10 @@ namespace LpActionUI
         /// The tooltip appears 2 px below the control for 5000 ms. Focus moves to the control so
         /// the user lands on the field to fix.
         /// </summary>
-        private void SetError(Control ower, string info)
+        private void SetError(Control owner, string info)
         {
-            toolTipError.Show(info, ower, 0, ower.Height + 2, 5000);
-            ower.Focus();
+            toolTipError.Show(info, owner, 0, owner.Height + 2, 5000);
+            owner.Focus();
         }
 
 

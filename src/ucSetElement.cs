@@ -373,14 +373,14 @@ namespace LpActionUI
         private bool _isText = false;
         private string _tagName = "";
 
-        private void GeckoFxHelper_OnSelectHtmlEmentDelegate(IHtmlElement IHtmlElement)
+        private void GeckoFxHelper_OnSelectHtmlEmentDelegate(IHtmlElement htmlElement)
         {
             // While _isText is set, picked elements are ignored by both element handlers.
             if (_isText)
                 return;
             if (rbElement.Checked)
             {
-                string outerHtml = IHtmlElement.OuterHtml;
+                string outerHtml = htmlElement.OuterHtml;
 
                 Dictionary<string, int> attributeDic = new Dictionary<string, int>();
                 // The pattern matches name=value pairs whose value is optionally wrapped in a
@@ -418,7 +418,7 @@ namespace LpActionUI
             }
             else if (rbHtmlSouce.Checked)
             {
-                string outerHtml = IHtmlElement.OuterHtml;
+                string outerHtml = htmlElement.OuterHtml;
                 txtRegexContent.Text = outerHtml;
             }
         }

@@ -99,10 +99,10 @@ namespace LpDatabase.DatabaseUI
 						cbxMysqldatabaseList.Items.Clear();					
 						for(int i=0;i<DbNames.Rows.Count;i++)
 						{
-							String xxx =DbNames.Rows[i].ItemArray[0].ToString();
+							String dbName =DbNames.Rows[i].ItemArray[0].ToString();
 							// information_schema is left out of the list the user picks from.
-							if (xxx != "information_schema")
-							cbxMysqldatabaseList.Items.Add(xxx);
+							if (dbName != "information_schema")
+							cbxMysqldatabaseList.Items.Add(dbName);
 						}
 						MysqlIsConnected=true;
 						MessageBox.Show("成功连接到Mysql数据库,请选择", "成功", MessageBoxButtons.OK, MessageBoxIcon.Information);	
@@ -337,8 +337,8 @@ namespace LpDatabase.DatabaseUI
 		private void btnCreateNewMysql_Click(object sender, System.EventArgs e)
 		{
 			//创建新Mysql数据库
-			string ss =GetMysqlConnStr();
-			if (ss == "") return;
+			string connStr =GetMysqlConnStr();
+			if (connStr == "") return;
 			// Restores the button GetMysqlConnStr disabled, since this path skips the restore
 			// below.
 			if (!MysqlIsConnected)
@@ -359,7 +359,7 @@ namespace LpDatabase.DatabaseUI
 					Cylatra.Database.MySql opr = null;
 					try 
 					{
-						opr = new Cylatra.Database.MySql(ss);
+						opr = new Cylatra.Database.MySql(connStr);
 						opr.Open();
 						if(opr.Connection.State == ConnectionState.Open)
 						{
