@@ -56,8 +56,7 @@ namespace LpActionUI
                 action.LabelList = new List<ExtactType>();
                 foreach (ListViewItem item in lsvRules.Items)
                 {
-                    var label = item.Tag as ExtactType;
-                    action.LabelList.Add(label);
+                    action.LabelList.Add(item.Tag as ExtactType);
                 }
                 return action;
             }

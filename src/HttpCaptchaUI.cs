@@ -100,7 +100,7 @@ namespace LpActionUI
                 selectVar1.VarName = act.SaveVariableName;
                 checkBox2.Checked = act.HttpsSsl3;
                 checkBox3.Checked = act.AllowAutoRedirect;
-                numericUpDown1.Value = (decimal)act.TimeOut;
+                numericUpDown1.Value = act.TimeOut;
                 checkBox1.Checked = act.IsHeadInfo;
                 base.LpAction = value;
             }

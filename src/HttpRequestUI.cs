@@ -241,10 +241,9 @@ cookie: {-sys.cookie-}";
                 MessageBox.Show("Url地址不能为空");
                 return;
             }
-            var lstEncodings = Lv.Http.Static.EncodingsArr;
             // The encoding must exactly match one entry in EncodingsArr. Text that is typed by
             // hand and not in the list is rejected.
-            if (!lstEncodings.Contains(cbEncoding.Text))
+            if (!Static.EncodingsArr.Contains(cbEncoding.Text))
             {
                 MessageBox.Show("编码格式错误");
                 return;

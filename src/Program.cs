@@ -79,7 +79,7 @@ namespace LpActionUI
             this.Size = new System.Drawing.Size(1100, 520);
             lbPanels.Dock = DockStyle.Top;
             lbPanels.Height = 240;
-            lbPanels.Items.AddRange(Panels.Keys.Select(t => (object)t.Name).ToArray());
+            lbPanels.Items.AddRange(Panels.Keys.Select(t => t.Name).ToArray());
             lbPanels.Items.Add(typeof(LpDatabase.DatabaseUI.MySql).Name);
             lbPanels.SelectedIndexChanged += (s, e) => { if (lbPanels.SelectedIndex >= 0) OpenPanel(lbPanels.SelectedIndex); };
             lbSteps.Dock = DockStyle.Fill;

@@ -76,13 +76,11 @@ namespace LpActionUI
                 if (lbVarList.Items.Count > -1 )
                 {
                     action.ProcessList .Clear ();
-                    VarOperateType varProcess;
                     foreach (var item in this.lbVarList.Items)
                     {
                         if (item != null)
                         {
-                            varProcess = ((VarOperateType)item);
-                            action.ProcessList.Add(varProcess);
+                            action.ProcessList.Add((VarOperateType)item);
                         }
                     }
                 }
@@ -943,8 +941,7 @@ namespace LpActionUI
             varProcessObject.LabelFilters = new List<IFilter>();
             foreach (var obj in this.lbOperates.Items)
             {
-                IFilter f = obj as IFilter;
-                varProcessObject.LabelFilters.Add(f);
+                varProcessObject.LabelFilters.Add(obj as IFilter);
             }
 
             //保存到新的

@@ -404,7 +404,7 @@ namespace LpActionUI
 
         private void lsvXmlList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.llbEdit.Enabled = this.llbDelete.Enabled = this.lsvXmlList.SelectedItems.Count > 0 ? true : false;
+            this.llbEdit.Enabled = this.llbDelete.Enabled = this.lsvXmlList.SelectedItems.Count > 0;
         }
 
         private void lsvXmlList_DoubleClick(object sender, EventArgs e)

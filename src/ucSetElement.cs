@@ -23,15 +23,15 @@ namespace LpActionUI
         private GetSelectOutHtml _selectOutHtmlHandler;
         public event GetSelectOutHtml OnSetSelectOutHtmlEvent
         {
-            add => _selectOutHtmlHandler=(GetSelectOutHtml)Delegate.Combine(_selectOutHtmlHandler, value);
-            remove => _selectOutHtmlHandler=(GetSelectOutHtml)Delegate.Remove(_selectOutHtmlHandler, value);
+            add => _selectOutHtmlHandler += value;
+            remove => _selectOutHtmlHandler -= value;
         }
 
         private GetSelectHtmlElement _selectHtmlElementHandler;
         public event GetSelectHtmlElement OnGetSelectHtmlElementEvent
         {
-            add => _selectHtmlElementHandler=(GetSelectHtmlElement)Delegate.Combine(_selectHtmlElementHandler, value);
-            remove => _selectHtmlElementHandler=(GetSelectHtmlElement)Delegate.Remove(_selectHtmlElementHandler, value);
+            add => _selectHtmlElementHandler += value;
+            remove => _selectHtmlElementHandler -= value;
         }
 
         protected virtual void OnGetSelectOutHtml(string html)
@@ -49,8 +49,8 @@ namespace LpActionUI
         private HideSetAttribute _hideSetAttributeHandler;
         public event HideSetAttribute OnHideSetAttribute
         {
-            add =>_hideSetAttributeHandler=(HideSetAttribute)Delegate.Combine(_hideSetAttributeHandler, value);
-            remove =>_hideSetAttributeHandler=(HideSetAttribute)Delegate.Remove(_hideSetAttributeHandler, value);
+            add => _hideSetAttributeHandler += value;
+            remove => _hideSetAttributeHandler -= value;
         }
 
         protected virtual void OnOnHideSetAttribute(bool flag)

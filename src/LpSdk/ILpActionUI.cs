@@ -20,8 +20,8 @@ namespace LpSdk
         private SaveActionHandler _saveActionHandler;
         public event SaveActionHandler OnSaveActionEvent
         {
-            add => _saveActionHandler = (SaveActionHandler)Delegate.Combine(_saveActionHandler, value);
-            remove => _saveActionHandler = (SaveActionHandler)Delegate.Remove(_saveActionHandler, value);
+            add => _saveActionHandler += value;
+            remove => _saveActionHandler -= value;
         }
 
         private ILpAction _lpAction;

@@ -90,8 +90,7 @@ namespace LpDatabase.DatabaseUI
 				if(MysqlDbOperator.Connection.State == ConnectionState.Open)
 				{
 
-					DataTable DbNames=new DataTable();	
-					DbNames=MysqlDbOperator.GetDataTable("SHOW DATABASES");
+					DataTable DbNames=MysqlDbOperator.GetDataTable("SHOW DATABASES");
 					// With no rows, the old list stays, MysqlIsConnected is not set and no message
 					// appears.
 					if (DbNames.Rows.Count>0)
