@@ -63,12 +63,12 @@ namespace LpActionUI
         }
 
         /// <summary>
-        /// Shared by all four coordinate boxes: only digits and backspace (char 8) get through, so
+        /// Shared by all four coordinate boxes: only digits and backspace get through, so
         /// negative values cannot be typed.
         /// </summary>
         private void txtDragX_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }

@@ -315,7 +315,7 @@ namespace LpActionUI
                 // The boundary placed in the Content-Type header must be the same string used as
                 // "--boundary" in the body below, or the server cannot split the parts.
                 string sHeaderErgaenzung = string.Format(
-                    "\r\nContent-Type: multipart/form-data; boundary={0}\r\n", "---------------------------7dlocoyspider");
+                    "\r\nContent-Type: multipart/form-data; boundary={0}\r\n", HttpRequestUI.MultipartBoundaryMarker);
                 // Appends the header only once, so repeated uploads do not stack duplicate
                 // Content-Type lines.
                 if (
@@ -343,11 +343,11 @@ namespace LpActionUI
                         "--{0}\r\n" +
                         "Content-Disposition: form-data; name=\"upload\"; filename=\"{1}\"\r\n" +
                         "Content-Type: {2}\r\n\r\n<@INCLUDE *{3}*@>\r\n",
-                        "---------------------------7dlocoyspider", fni, ct, fn);
+                        HttpRequestUI.MultipartBoundaryMarker, fni, ct, fn);
                 }
                 // The closing delimiter carries a trailing "--", marking the last part of the
                 // multipart body.
-                sbUploadText.AppendFormat("--{0}--\r\n", "---------------------------7dlocoyspider");
+                sbUploadText.AppendFormat("--{0}--\r\n", HttpRequestUI.MultipartBoundaryMarker);
 
                 // Replaces the whole body text, so any body typed before choosing files is lost.
                 hlBuilderRequestBody.Text = sbUploadText.ToString();

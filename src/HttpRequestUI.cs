@@ -52,7 +52,7 @@ namespace LpActionUI
 
         private IContainer components = null;
 
-        private const string MultipartBoundaryMarker = "---------------------------7dlocoyspider";
+        internal const string MultipartBoundaryMarker = "---------------------------7dlocoyspider";
 
         /// <summary>
         /// 构造函数

@@ -165,7 +165,7 @@ namespace LpActionUI
                 dataGridView2.Columns[2].Width = 84;
                 rbElement.Checked = true;
             }
-            else if (findElement.FindType == 0)
+            else if (findElement.FindType == FindType.Xpath)
             {
                 //Xpath提取分类                   
                 hlXpath.Text = "";
