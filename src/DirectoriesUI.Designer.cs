@@ -123,7 +123,7 @@ namespace LpActionUI
             this.hlDirectoriesPath.TabIndex = 87;
             this.hlDirectoriesPath.Text = "";
             this.hlDirectoriesPath.TransferedStrs = "双击输入框弹出文件选择窗口";
-            this.hlDirectoriesPath.DoubleClick += new System.EventHandler(this.myVarHightLight1_DoubleClick);
+            this.hlDirectoriesPath.DoubleClick += new System.EventHandler(this.hlDirectoriesPath_DoubleClick);
             // 
             // label1
             // 
@@ -265,7 +265,7 @@ namespace LpActionUI
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "DirectoriesUI";
-            this.Load += new System.EventHandler(this.ucDirectories_Load);
+            this.Load += new System.EventHandler(this.DirectoriesUI_Load);
             this.scPipeUI.Panel1.ResumeLayout(false);
             this.scPipeUI.Panel1.PerformLayout();
             this.scPipeUI.Panel2.ResumeLayout(false);

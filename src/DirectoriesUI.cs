@@ -81,7 +81,7 @@ namespace LpActionUI
             }
         }
 
-        private void ucDirectories_Load(object sender, EventArgs e)
+        private void DirectoriesUI_Load(object sender, EventArgs e)
         {
         }
 
@@ -118,7 +118,7 @@ namespace LpActionUI
             this.hlDirectoriesPath.ReplaceSelected("[软件运行目录]");
         }
 
-        private void myVarHightLight1_DoubleClick(object sender, EventArgs e)
+        private void hlDirectoriesPath_DoubleClick(object sender, EventArgs e)
         {
             using (System.Windows.Forms.FolderBrowserDialog folderBrowser = new System.Windows.Forms.FolderBrowserDialog())
             {

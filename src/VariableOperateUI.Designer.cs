@@ -1699,7 +1699,7 @@ namespace LpActionUI
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.Name = "VariableOperateUI";
-            this.Load += new System.EventHandler(this.ucVariableProcess_Load);
+            this.Load += new System.EventHandler(this.VariableOperateUI_Load);
             this.Controls.SetChildIndex(this.scPipeUI, 0);
             this.scPipeUI.Panel1.ResumeLayout(false);
             this.scPipeUI.Panel2.ResumeLayout(false);

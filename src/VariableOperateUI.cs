@@ -40,7 +40,7 @@ namespace LpActionUI
             insertVar6.ShowVar(showvar: true, showInFileName: false ,showReadonly: false, rtb: hlSubEndFilter);
         }
 
-        private void ucVariableProcess_Load(object sender, EventArgs e)
+        private void VariableOperateUI_Load(object sender, EventArgs e)
         {
             // The panel's tab headers are hidden, so pages change only through SelectedTab in
             // code. The control moves down and shrinks by the old header height minus 1. With the
