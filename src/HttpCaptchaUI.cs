@@ -217,75 +217,66 @@ namespace LpActionUI
         private byte[] GetComposedUpload(string sUpload, Encoding oEncForText)
         {
             MemoryStream result = new MemoryStream();
-            try
+            int nTextStart = 0;
+            // Scans for each "<@INCLUDE *path*@>" marker, writing the text before it in
+            // oEncForText and the file's raw bytes in its place. Example: "a<@INCLUDE
+            // *x.bin*@>b" gives the bytes of "a", then x.bin, then "b".
+            for (int nIndex = sUpload.IndexOf(
+                "<@INCLUDE", nTextStart, StringComparison.OrdinalIgnoreCase);
+                nIndex > -1; nIndex = sUpload.IndexOf("<@INCLUDE", nTextStart, StringComparison.OrdinalIgnoreCase))
             {
-                int nTextStart = 0;
-                // Scans for each "<@INCLUDE *path*@>" marker, writing the text before it in
-                // oEncForText and the file's raw bytes in its place. Example: "a<@INCLUDE
-                // *x.bin*@>b" gives the bytes of "a", then x.bin, then "b".
-                for (int nIndex = sUpload.IndexOf(
-                    "<@INCLUDE", nTextStart, StringComparison.OrdinalIgnoreCase);
-                    nIndex > -1; nIndex = sUpload.IndexOf("<@INCLUDE", nTextStart, StringComparison.OrdinalIgnoreCase))
+                // Text between the previous marker's end and this marker is emitted only when
+                // non-empty, so two adjacent markers add nothing between them.
+                if (nIndex > nTextStart)
                 {
-                    // Text between the previous marker's end and this marker is emitted only when
-                    // non-empty, so two adjacent markers add nothing between them.
-                    if (nIndex > nTextStart)
-                    {
-                        byte[] aText = oEncForText.GetBytes(
-                            sUpload.Substring(nTextStart, nIndex - nTextStart));
-                        result.Write(aText, 0, aText.Length);
-                        nTextStart += nIndex - nTextStart;
-                    }
-                    // The file name starts after the first '*' following the marker; with no '*'
-                    // left, nIndex reaches the end and the scan stops.
-                    while (nIndex < sUpload.Length && '*' != sUpload[nIndex])
-                    {
-                        ++nIndex;
-                    }
-                    if (nIndex < sUpload.Length)
-                    {
-                        ++nIndex;
-                        int nFNEnd = sUpload.IndexOf('*', nIndex);
-                        // If no closing '*' follows, nFNEnd is -1 and Substring throws, and the
-                        // catch below passes that on.
-                        string fn = sUpload.Substring(nIndex, nFNEnd - nIndex);
+                    byte[] aText = oEncForText.GetBytes(
+                        sUpload.Substring(nTextStart, nIndex - nTextStart));
+                    result.Write(aText, 0, aText.Length);
+                    nTextStart += nIndex - nTextStart;
+                }
+                // The file name starts after the first '*' following the marker; with no '*'
+                // left, nIndex reaches the end and the scan stops.
+                while (nIndex < sUpload.Length && '*' != sUpload[nIndex])
+                {
+                    ++nIndex;
+                }
+                if (nIndex < sUpload.Length)
+                {
+                    ++nIndex;
+                    int nFNEnd = sUpload.IndexOf('*', nIndex);
+                    // If no closing '*' follows, nFNEnd is -1 and Substring throws to the
+                    // caller.
+                    string fn = sUpload.Substring(nIndex, nFNEnd - nIndex);
 
-                        byte[] aFile = File.ReadAllBytes(fn);
-                        result.Write(aFile, 0, aFile.Length);
-                        // The search for "@>" starts at the closing '*', so "*@>" ends the marker;
-                        // without "@>" the rest of the input is treated as consumed and no
-                        // trailing text is written.
-                        nTextStart = sUpload.IndexOf("@>",
-                            nFNEnd, StringComparison.Ordinal);
-                        if (nTextStart < 0)
-                        {
-                            nTextStart = sUpload.Length;
-                        }
-                        else
-                        {
-                            nTextStart += 2;
-                        }
+                    byte[] aFile = File.ReadAllBytes(fn);
+                    result.Write(aFile, 0, aFile.Length);
+                    // The search for "@>" starts at the closing '*', so "*@>" ends the marker;
+                    // without "@>" the rest of the input is treated as consumed and no
+                    // trailing text is written.
+                    nTextStart = sUpload.IndexOf("@>",
+                        nFNEnd, StringComparison.Ordinal);
+                    if (nTextStart < 0)
+                    {
+                        nTextStart = sUpload.Length;
                     }
                     else
                     {
-                        // With no '*' left the rest, marker included, is written as text below.
-                        break;
+                        nTextStart += 2;
                     }
                 }
-                // Text after the last marker is written here; with no markers at all, the whole
-                // input is encoded as plain text.
-                if (nTextStart < sUpload.Length)
+                else
                 {
-                    byte[] aText = oEncForText.GetBytes(
-                        sUpload.Substring(nTextStart, sUpload.Length - nTextStart));
-                    result.Write(aText, 0, aText.Length);
+                    // With no '*' left the rest, marker included, is written as text below.
+                    break;
                 }
             }
-            catch (Exception)
+            // Text after the last marker is written here; with no markers at all, the whole
+            // input is encoded as plain text.
+            if (nTextStart < sUpload.Length)
             {
-                // An unreadable file or a marker with no closing '*' fails the whole body, so the
-                // caller reports it instead of sending a truncated one.
-                throw;
+                byte[] aText = oEncForText.GetBytes(
+                    sUpload.Substring(nTextStart, sUpload.Length - nTextStart));
+                result.Write(aText, 0, aText.Length);
             }
             return result.ToArray();
         }

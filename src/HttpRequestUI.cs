@@ -263,67 +263,58 @@ cookie: {-sys.cookie-}";
         private byte[] GetComposedUpload(string sUpload, Encoding oEncForText)
         {
             MemoryStream m = new MemoryStream();
-            try
+            int iLastWrittenIndex = 0;
+            // Walks the body text for include tags of the form "<@INCLUDE *path*@>". Plain
+            // text between tags is encoded with oEncForText, and each tag is replaced by the
+            // raw bytes of the named file. For example, "a<@INCLUDE *c:\f.bin*@>b" gives the
+            // bytes of "a", then the file, then "b".
+            for (int iStartBinaryIncludeTag = sUpload.IndexOf("<@INCLUDE", iLastWrittenIndex, StringComparison.OrdinalIgnoreCase);
+                iStartBinaryIncludeTag > -1;
+                iStartBinaryIncludeTag = sUpload.IndexOf("<@INCLUDE", iLastWrittenIndex, StringComparison.OrdinalIgnoreCase))
             {
-                int iLastWrittenIndex = 0;
-                // Walks the body text for include tags of the form "<@INCLUDE *path*@>". Plain
-                // text between tags is encoded with oEncForText, and each tag is replaced by the
-                // raw bytes of the named file. For example, "a<@INCLUDE *c:\f.bin*@>b" gives the
-                // bytes of "a", then the file, then "b".
-                for (int iStartBinaryIncludeTag = sUpload.IndexOf("<@INCLUDE", iLastWrittenIndex, StringComparison.OrdinalIgnoreCase);
-                    iStartBinaryIncludeTag > -1;
-                    iStartBinaryIncludeTag = sUpload.IndexOf("<@INCLUDE", iLastWrittenIndex, StringComparison.OrdinalIgnoreCase))
+                // Text before the tag has to be written first so that the output keeps the
+                // same order as the source string.
+                if (iStartBinaryIncludeTag > iLastWrittenIndex)
                 {
-                    // Text before the tag has to be written first so that the output keeps the
-                    // same order as the source string.
-                    if (iStartBinaryIncludeTag > iLastWrittenIndex)
-                    {
-                        //write text into stream before binary tag
-                        byte[] text = oEncForText.GetBytes(sUpload.Substring(iLastWrittenIndex, (iStartBinaryIncludeTag - iLastWrittenIndex)));
-                        m.Write(text, 0, text.Length);
-                        iLastWrittenIndex += (iStartBinaryIncludeTag - iLastWrittenIndex);
-                    }
-                    //skip spaces etc
-                    while (iStartBinaryIncludeTag < sUpload.Length && '*' != sUpload[iStartBinaryIncludeTag])
-                    {
-                        iStartBinaryIncludeTag++;
-                    }
-                    if (iStartBinaryIncludeTag < sUpload.Length)
-                    {
-                        //move on to the char after the *
-                        iStartBinaryIncludeTag++;
-                        //get the filename by reading until the next asterisk
-                        int iAsterisk = sUpload.IndexOf('*', iStartBinaryIncludeTag);
-                        // The file name is everything between the first and the second asterisk,
-                        // so a path that contains '*' cannot be included.
-                        string sFilename = sUpload.Substring(iStartBinaryIncludeTag, (iAsterisk - iStartBinaryIncludeTag));
-                        byte[] bytes = File.ReadAllBytes(sFilename);
-                        m.Write(bytes, 0, bytes.Length);
-                        // Writing resumes just past "@>". If there is no closing "@>", everything
-                        // after the file name is dropped.
-                        iLastWrittenIndex = sUpload.IndexOf("@>", iAsterisk, StringComparison.Ordinal);
-                        if (iLastWrittenIndex < 0)
-                            iLastWrittenIndex = sUpload.Length;
-                        else
-                            iLastWrittenIndex += 2;//increment to the char after the tag
-                    }
-                    else
-                        break; // no '*' follows: the rest, tag included, is written as text below
-                }
-                // Any text after the last tag, or the whole string when it has no tag, is written
-                // here.
-                if (iLastWrittenIndex < sUpload.Length)
-                {
-                    //content still left to write
-                    var text = oEncForText.GetBytes(sUpload.Substring(iLastWrittenIndex, (sUpload.Length - iLastWrittenIndex)));
+                    //write text into stream before binary tag
+                    byte[] text = oEncForText.GetBytes(sUpload.Substring(iLastWrittenIndex, (iStartBinaryIncludeTag - iLastWrittenIndex)));
                     m.Write(text, 0, text.Length);
+                    iLastWrittenIndex += (iStartBinaryIncludeTag - iLastWrittenIndex);
                 }
+                //skip spaces etc
+                while (iStartBinaryIncludeTag < sUpload.Length && '*' != sUpload[iStartBinaryIncludeTag])
+                {
+                    iStartBinaryIncludeTag++;
+                }
+                if (iStartBinaryIncludeTag < sUpload.Length)
+                {
+                    //move on to the char after the *
+                    iStartBinaryIncludeTag++;
+                    //get the filename by reading until the next asterisk
+                    int iAsterisk = sUpload.IndexOf('*', iStartBinaryIncludeTag);
+                    // The file name is everything between the first and the second asterisk,
+                    // so a path that contains '*' cannot be included.
+                    string sFilename = sUpload.Substring(iStartBinaryIncludeTag, (iAsterisk - iStartBinaryIncludeTag));
+                    byte[] bytes = File.ReadAllBytes(sFilename);
+                    m.Write(bytes, 0, bytes.Length);
+                    // Writing resumes just past "@>". If there is no closing "@>", everything
+                    // after the file name is dropped.
+                    iLastWrittenIndex = sUpload.IndexOf("@>", iAsterisk, StringComparison.Ordinal);
+                    if (iLastWrittenIndex < 0)
+                        iLastWrittenIndex = sUpload.Length;
+                    else
+                        iLastWrittenIndex += 2;//increment to the char after the tag
+                }
+                else
+                    break; // no '*' follows: the rest, tag included, is written as text below
             }
-            catch (Exception)
+            // Any text after the last tag, or the whole string when it has no tag, is written
+            // here.
+            if (iLastWrittenIndex < sUpload.Length)
             {
-                // An unreadable file or a tag with no closing '*' fails the whole body, so the
-                // caller reports it instead of sending a truncated one.
-                throw;
+                //content still left to write
+                var text = oEncForText.GetBytes(sUpload.Substring(iLastWrittenIndex, (sUpload.Length - iLastWrittenIndex)));
+                m.Write(text, 0, text.Length);
             }
             return m.ToArray();
         }
